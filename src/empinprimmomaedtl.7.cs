@@ -1,0 +1,33 @@
+using System;
+using System.Web;
+using Norvano.VW.RT.Web.Core;
+using plf.ui.norvano.utility;
+namespace empincrtprim
+{
+    partial class empinprimmomaedtl : IILBO, IContext
+    {
+       
+  
+        private void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+        {
+            try
+            {
+
+                ISessionManager mm_session_manager;
+                // Session entry "SessionManager" must already hold an ISessionManager; if it is
+                // absent or there is no HttpContext, the call throws and the catch below drops the
+                // message.
+                mm_session_manager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage mm_message = mm_session_manager.GetMessageObject();
+                // Severity is always "5" here, whatever the error.
+                mm_message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+
+
+
+            }
+            catch (Exception expnobj)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,342 @@
+using System;
+using Ramco.VW.RT.Web.Core;
+using Plf.Ui.Ramco.Utility;
+
+namespace empincrtprim
+{
+[Serializable]
+partial class empinprimmomaedtl:IILBO,IContext
+{	
+	EzReport oReportCtrl = null;
+	ControlState ctrlState = null;
+	CustomURL oCustomURL = null;
+	Plf.Ui.Ramco.Utility.ControlExtensions oCE = null;
+	bool bCE = false;
+	DynamicLink oDlink = null;
+	bool bLink= false;
+
+	private Ramco.VW.RT.Web.Controls.Edit m_conrvwrt_cctxt_component = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conrvwrt_cctxt_ou = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conrvwrt_lctxt_ou = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_contxtreportid = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_contxtreportparamvalue = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_contxtreportpath = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilboassgnno = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbobenstat = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbobnsch = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbocommagent = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbocontstat = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbodetefffrom = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbodeteffto = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbodivstat = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbodomwork = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbodtformat = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilboempcode = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboempltype = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilboempname = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboemptype = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbohistorygt = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbohldpuboffice = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbohralocn = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbojobcls = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbojobtype = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilboline = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbolvsch = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbomodioption = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbonewefffrom = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboprocess = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboptreg = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilborctstat = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboschedule = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbosection = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_concilbosectiondesc = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboshift = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbotanloc = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbouserdefined1 = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbouserdefined2 = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbouserdefined3 = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilbouserdefined4 = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Combo m_concilboworktype = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnempngou = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdngrlinfo = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnguid = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnhdnrt_stcontrol = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnmodioption = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnorgunitid = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdnstatinfo = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdntextcontrol1 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdntextcontrol2 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conhdntimestamp = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_date_01 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_date_02 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_datetime_01 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_datetime_02 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_longtext_01 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_numeric_01 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_numeric_02 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_numeric_03 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_numeric_04 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Combo m_conitk_select_link = new Ramco.VW.RT.Web.Controls.Combo();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_text_01 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_text_02 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_text_03 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_text_04 = new Ramco.VW.RT.Web.Controls.Edit();
+	private Ramco.VW.RT.Web.Controls.Edit m_conitk_text_05 = new Ramco.VW.RT.Web.Controls.Edit();
+
+	private System.Collections.Hashtable htContextItems = new System.Collections.Hashtable();
+		
+	private Ramco.VW.RT.Web.Controls.Edit plfrt_glv_ctrlpublish = new Ramco.VW.RT.Web.Controls.Edit();
+	
+	Plf.Ui.Ramco.Utility.DataDrivenTask oDDTask = new Plf.Ui.Ramco.Utility.DataDrivenTask();
+	
+ /// <summary>
+ /// Link data and the control-extension table are loaded before the try block, so a failure in
+ /// either reaches the caller unwrapped rather than through the catch below.
+ /// </summary>
+ public empinprimmomaedtl()
+ {
+	oDlink = new DynamicLink();
+   // The same component, activity and screen codes are passed here, to InitializeCETable, to
+   // IsCustomised and to the ICT_ context values; changing one without the others would make them
+   // look up different screens.
+   bLink= oDlink.InitializeLinkData("HRMSEMPIN","empincrtprim","empinprimmomaedtl");
+   oCE = new Plf.Ui.Ramco.Utility.ControlExtensions();
+   // The last argument is string.Empty and not null; keep it that way unless the callee is known
+   // to accept null.
+   bCE = oCE.InitializeCETable("HRMSEMPIN","empincrtprim","empinprimmomaedtl",string.Empty);
+  try
+  {
+  // ctrlState and oReportCtrl are created inside the try, so if either constructor throws, the
+  // object is never returned and Clear is never reached for it.
+  ctrlState=new ControlState();
+  oReportCtrl = new EzReport();
+  // These six context values identify the screen and are set before the session lookup, so they
+  // are already present if the rest of the constructor fails.
+  SetContextValue("ICT_COMPONENTNAME","HRMSEMPIN");
+  SetContextValue("ICT_COMPONENTDESCRIPTION","Employment Information");
+  SetContextValue("ICT_ACTIVITYNAME","empincrtprim");
+  SetContextValue("ICT_ACTIVITYDESCRIPTION","Record Primary Assignment");
+  SetContextValue("ICT_ILBOCODE","empinprimmomaedtl");
+  SetContextValue("ICT_ILBODESCRIPTION","Maintain Additional Employment Details");
+  // If the session holds no "SessionManager" entry, s is null and the next line throws a
+  // NullReferenceException, which the catch rewraps as a plain Exception.
+  Ramco.VW.RT.Web.Core.ISessionManager s = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+  Ramco.VW.RT.Web.Core.IContext ctx = s.GetContextObject();
+  oCustomURL = new CustomURL();
+	// ctx is passed by ref, so IsCustomised may replace the caller's reference; ctx is not read
+	// again in this constructor.
+	oCustomURL.IsCustomised(ref ctx,"HRMSEMPIN","empincrtprim","empinprimmomaedtl");
+   // AddViewInfo runs before InitializeControls; keep this order unless both are known not to
+   // depend on it.
+   AddViewInfo();
+   InitializeControls();
+   }
+  catch(Exception e)
+  {
+    // The new Exception keeps the original message and holds the original as InnerException, but
+    // callers only see the base Exception type, so catch by type on InnerException.
+    throw new Exception(e.Message, e);
+  }
+}
+	/// <summary>
+	/// Releases the control state and the dynamic link and nulls both, so a second call does
+	/// nothing. oCE, oReportCtrl and oCustomURL are left as they are.
+	/// </summary>
+	public void Clear()
+	{
+
+	   if(ctrlState!=null)
+		  {
+		   ctrlState.Clear();
+		   // After this, any member that uses ctrlState without a null check fails, so call Clear
+		   // only when the screen is finished with.
+		   ctrlState=null;
+		  }
+	   if (oDlink!=null)
+		  {
+			oDlink.Clear();
+		 	oDlink = null;
+		  }
+	}
+	
+	/// <summary>
+	/// Gives every control its runtime name and control type. The names must match the names the
+	/// framework and the screen layout use, so renaming a string here breaks the binding even
+	/// though it still compiles.
+	/// </summary>
+	private void InitializeControls()
+	{
+		try
+		{
+			
+			// The control type chosen here (HText, GridColumn, NComboBox, LongText) decides how
+			// the framework treats the value, so a field moved between a grid and a combo needs
+			// its type changed here too.
+			this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_contxtreportid.SetIdentity("reportid", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_contxtreportpath.SetIdentity("reportpath", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_concilboassgnno.SetIdentity("cilboassgnno", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilbobenstat.SetIdentity("cilbobenstat", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbobnsch.SetIdentity("cilbobnsch", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbocommagent.SetIdentity("cilbocommagent", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbocontstat.SetIdentity("cilbocontstat", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbodetefffrom.SetIdentity("cilbodetefffrom", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilbodeteffto.SetIdentity("cilbodeteffto", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilbodivstat.SetIdentity("cilbodivstat", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbodomwork.SetIdentity("cilbodomwork", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbodtformat.SetIdentity("cilbodtformat", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilboempcode.SetIdentity("cilboempcode", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilboempltype.SetIdentity("cilboempltype", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilboempname.SetIdentity("cilboempname", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilboemptype.SetIdentity("cilboemptype", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbohistorygt.SetIdentity("cilbohistorygt", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilbohldpuboffice.SetIdentity("cilbohldpuboffice", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbohralocn.SetIdentity("cilbohralocn", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbojobcls.SetIdentity("cilbojobcls", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbojobtype.SetIdentity("cilbojobtype", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilboline.SetIdentity("cilboline", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_concilbolvsch.SetIdentity("cilbolvsch", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbomodioption.SetIdentity("cilbomodioption", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbonewefffrom.SetIdentity("cilbonewefffrom", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_concilboprocess.SetIdentity("cilboprocess", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilboptreg.SetIdentity("cilboptreg", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilborctstat.SetIdentity("cilborctstat", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilboschedule.SetIdentity("cilboschedule", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbosection.SetIdentity("cilbosection", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_concilbosectiondesc.SetIdentity("cilbosectiondesc", Ramco.VW.RT.Web.Controls.ControlType.GridColumn);
+			this.m_concilboshift.SetIdentity("cilboshift", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbotanloc.SetIdentity("cilbotanloc", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbouserdefined1.SetIdentity("cilbouserdefined1", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbouserdefined2.SetIdentity("cilbouserdefined2", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbouserdefined3.SetIdentity("cilbouserdefined3", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilbouserdefined4.SetIdentity("cilbouserdefined4", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_concilboworktype.SetIdentity("cilboworktype", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_conhdnempngou.SetIdentity("hdnempngou", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdngrlinfo.SetIdentity("hdngrlinfo", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdnguid.SetIdentity("hdnguid", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdnmodioption.SetIdentity("hdnmodioption", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdnstatinfo.SetIdentity("hdnstatinfo", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conhdntimestamp.SetIdentity("hdntimestamp", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_date_01.SetIdentity("itk_date_01", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_date_02.SetIdentity("itk_date_02", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			// itk_longtext_01 and itk_text_01 are LongText while the other itk_text_ fields are
+			// HText; keep those types when adding similar fields.
+			this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", Ramco.VW.RT.Web.Controls.ControlType.LongText);
+			this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_select_link.SetIdentity("itk_select_link", Ramco.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_conitk_text_01.SetIdentity("itk_text_01", Ramco.VW.RT.Web.Controls.ControlType.LongText);
+			this.m_conitk_text_02.SetIdentity("itk_text_02", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_text_03.SetIdentity("itk_text_03", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_text_04.SetIdentity("itk_text_04", Ramco.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_text_05.SetIdentity("itk_text_05", Ramco.VW.RT.Web.Controls.ControlType.HText);
+		}
+		catch(Exception e)
+		{
+			// The message object is filled before rethrowing so the error, with code ILBO0001 and
+			// this method name, is recorded even if the caller drops the exception.
+			this.FillMessageObject("empinprimmomaedtl : InitializeControls()","ILBO0001",e.Message);
+			throw new Exception(e.Message, e);
+		}
+	}
+
+	/// <summary>
+	/// Empties every control and then assigns the identities again, leaving the screen blank but
+	/// bound to the same names and types.
+	/// </summary>
+	public void ResetControls()
+	{
+		try
+		{
+			//Initialize the default values by clearing the screen if required
+			m_contxtreportid.Clear();
+			m_contxtreportparamvalue.Clear();
+			m_contxtreportpath.Clear();
+			m_concilboassgnno.Clear();
+			m_concilbobenstat.Clear();
+			m_concilbobnsch.Clear();
+			m_concilbocommagent.Clear();
+			m_concilbocontstat.Clear();
+			m_concilbodetefffrom.Clear();
+			m_concilbodeteffto.Clear();
+			m_concilbodivstat.Clear();
+			m_concilbodomwork.Clear();
+			m_concilbodtformat.Clear();
+			m_concilboempcode.Clear();
+			m_concilboempltype.Clear();
+			m_concilboempname.Clear();
+			m_concilboemptype.Clear();
+			m_concilbohistorygt.Clear();
+			m_concilbohldpuboffice.Clear();
+			m_concilbohralocn.Clear();
+			m_concilbojobcls.Clear();
+			m_concilbojobtype.Clear();
+			m_concilboline.Clear();
+			m_concilbolvsch.Clear();
+			m_concilbomodioption.Clear();
+			m_concilbonewefffrom.Clear();
+			m_concilboprocess.Clear();
+			m_concilboptreg.Clear();
+			m_concilborctstat.Clear();
+			m_concilboschedule.Clear();
+			m_concilbosection.Clear();
+			m_concilbosectiondesc.Clear();
+			m_concilboshift.Clear();
+			m_concilbotanloc.Clear();
+			m_concilbouserdefined1.Clear();
+			m_concilbouserdefined2.Clear();
+			m_concilbouserdefined3.Clear();
+			m_concilbouserdefined4.Clear();
+			m_concilboworktype.Clear();
+			m_conhdnempngou.Clear();
+			m_conhdngrlinfo.Clear();
+			m_conhdnguid.Clear();
+			m_conhdnhdnrt_stcontrol.Clear();
+			m_conhdnmodioption.Clear();
+			m_conhdnorgunitid.Clear();
+			m_conhdnstatinfo.Clear();
+			m_conhdntextcontrol1.Clear();
+			m_conhdntextcontrol2.Clear();
+			m_conhdntimestamp.Clear();
+			m_conitk_date_01.Clear();
+			m_conitk_date_02.Clear();
+			m_conitk_datetime_01.Clear();
+			m_conitk_datetime_02.Clear();
+			m_conitk_longtext_01.Clear();
+			m_conitk_numeric_01.Clear();
+			m_conitk_numeric_02.Clear();
+			m_conitk_numeric_03.Clear();
+			m_conitk_numeric_04.Clear();
+			m_conitk_select_link.Clear();
+			m_conitk_text_01.Clear();
+			m_conitk_text_02.Clear();
+			m_conitk_text_03.Clear();
+			m_conitk_text_04.Clear();
+			m_conitk_text_05.Clear();
+			// plfrt_glv_ctrlpublish is cleared last, after the screen fields; any new control must
+			// also be added to this list or it keeps its value across a reset.
+			plfrt_glv_ctrlpublish.Clear();
+			// InitializeControls runs only after every Clear call, so identities are in place
+			// again when this method returns normally. If it throws, the ILBO0001 message is
+			// recorded first, and then this method's catch records ILBO0002 as well.
+			InitializeControls();
+		}
+		catch(Exception e)
+		{
+			// Uses code ILBO0002 so a failure during reset can be told apart from one during the
+			// first initialization.
+			this.FillMessageObject("empinprimmomaedtl : ResetControls()","ILBO0002",e.Message);
+			throw new Exception(e.Message, e);
+		}
+	}
+}
+}

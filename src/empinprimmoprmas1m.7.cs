@@ -1,0 +1,28 @@
+using System;
+using Ramco.VW.RT.Web.Core;
+using Plf.Ui.Ramco.Utility;
+using System.Web;
+
+namespace empincrtprim
+{
+	internal partial class empinprimmoprmas1m : IILBO, IContext
+	{
+		/// <summary>
+		/// Records the message on the session's message store; any failure, including a missing
+		/// session or manager, is swallowed silently.
+		/// </summary>
+		private void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+		{
+			try
+			{
+				ISessionManager s = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage t = s.GetMessageObject();
+				// The "5" argument is passed as given.
+				t.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+			}
+			catch (Exception)
+			{
+			}
+		}
+	}
+}
