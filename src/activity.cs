@@ -7,7 +7,7 @@ namespace empincrtprim
      /// stored in an out-of-process session.
      /// </summary>
      [System.Serializable]
-    public class activity:Ramco.VW.RT.Web.Core.IActivityEx
+    public class activity:Norvano.VW.RT.Web.Core.IActivityEx
     {
         public activity()
         {
@@ -32,7 +32,7 @@ namespace empincrtprim
         /// </summary>
         /// <param name="sILBOCode">Code of ILBO which need to be instantiated</param>
         /// <returns>Returns IILBO object</returns>
-        public Ramco.VW.RT.Web.Core.IILBO  GetILBO(string sILBOCode)
+        public Norvano.VW.RT.Web.Core.IILBO  GetILBO(string sILBOCode)
         {
             try
             {
@@ -46,23 +46,23 @@ namespace empincrtprim
                         // returned until DisposeILBO releases it.
                         if (m_oempinprimepselem1a == null)
                             m_oempinprimepselem1a = new empinprimepselem1a();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimepselem1a;
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimepselem1a;
                     case "empinprimmomaedtl":
                         if (m_oempinprimmomaedtl == null)
                             m_oempinprimmomaedtl = new empinprimmomaedtl();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmomaedtl;
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmomaedtl;
                     case "empinprimmoprmas1a":
                         if (m_oempinprimmoprmas1a == null)
                             m_oempinprimmoprmas1a = new empinprimmoprmas1a();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1a;
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1a;
                     case "empinprimmoprmas1m":
                         if (m_oempinprimmoprmas1m == null)
                             m_oempinprimmoprmas1m = new empinprimmoprmas1m();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1m;
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1m;
                     case "empinprmmoaedtlshs":
                         if (m_oempinprmmoaedtlshs == null)
                             m_oempinprmmoaedtlshs = new empinprmmoaedtlshs();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprmmoaedtlshs;
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprmmoaedtlshs;
                     default:
                         throw new System.Exception("Invalid ILBOCode");
                 }
@@ -147,7 +147,7 @@ namespace empincrtprim
         /// <param name="sILBOCode">Code of ILBO which need to be instantiated</param>
         /// <param name="lILBOIndex">Index of ILBO which need to be instantiated</param>
         /// <returns>Returns IILBO object</returns>
-        public Ramco.VW.RT.Web.Core.IILBO GetILBOEx(string sILBOCode, long lILBOIndex)
+        public Norvano.VW.RT.Web.Core.IILBO GetILBOEx(string sILBOCode, long lILBOIndex)
         {
             try
             {
@@ -161,23 +161,23 @@ namespace empincrtprim
                         // is created on first request and returned unchanged afterwards.
                         if (!m_oempinprimepselem1a_Cyclic.Contains(lILBOIndex - 1))
                             m_oempinprimepselem1a_Cyclic[lILBOIndex - 1] = new empinprimepselem1a();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimepselem1a_Cyclic[lILBOIndex - 1];
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimepselem1a_Cyclic[lILBOIndex - 1];
                     case "empinprimmomaedtl":
                         if (!m_oempinprimmomaedtl_Cyclic.Contains(lILBOIndex - 1))
                             m_oempinprimmomaedtl_Cyclic[lILBOIndex - 1] = new empinprimmomaedtl();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmomaedtl_Cyclic[lILBOIndex - 1];
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmomaedtl_Cyclic[lILBOIndex - 1];
                     case "empinprimmoprmas1a":
                         if (!m_oempinprimmoprmas1a_Cyclic.Contains(lILBOIndex - 1))
                             m_oempinprimmoprmas1a_Cyclic[lILBOIndex - 1] = new empinprimmoprmas1a();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1a_Cyclic[lILBOIndex - 1];
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1a_Cyclic[lILBOIndex - 1];
                     case "empinprimmoprmas1m":
                         if (!m_oempinprimmoprmas1m_Cyclic.Contains(lILBOIndex - 1))
                             m_oempinprimmoprmas1m_Cyclic[lILBOIndex - 1] = new empinprimmoprmas1m();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1m_Cyclic[lILBOIndex - 1];
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1m_Cyclic[lILBOIndex - 1];
                     case "empinprmmoaedtlshs":
                         if (!m_oempinprmmoaedtlshs_Cyclic.Contains(lILBOIndex - 1))
                             m_oempinprmmoaedtlshs_Cyclic[lILBOIndex - 1] = new empinprmmoaedtlshs();
-                        return (Ramco.VW.RT.Web.Core.IILBO )m_oempinprmmoaedtlshs_Cyclic[lILBOIndex - 1];
+                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprmmoaedtlshs_Cyclic[lILBOIndex - 1];
                     default:
                         throw new System.Exception("GetILBOEx : Invalid ILBOCode");
                 }
@@ -321,8 +321,8 @@ namespace empincrtprim
             try
             {
                 // The session entry is expected to be stored under the exact key "SessionManager".
-                Ramco.VW.RT.Web.Core.ISessionManager  oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager )System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage  oMessage = oSessionManager.GetMessageObject();
+                Norvano.VW.RT.Web.Core.ISessionManager  oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager )System.Web.HttpContext.Current.Session["SessionManager"];
+                Norvano.VW.RT.Web.Core.IMessage  oMessage = oSessionManager.GetMessageObject();
                 // The message is queued on the session's message object for display to the user.
                 // The caller still rethrows the exception afterwards.
                 oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

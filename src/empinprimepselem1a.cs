@@ -1098,7 +1098,7 @@ namespace empincrtprim
 			{
 				ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IContext oContext = oSessionManager.GetContextObject();
-                Hashtable htSessionUserDetails = null;
+                IAuthorizedActivitiesAndOULists htSessionUserDetails = null;
 				htSessionUserDetails = oSessionManager.GetAuthorizedInfoObject();
 				nodeInitIntf = xmlDoc.CreateElement("ii");
 				nodeScreenInfo.AppendChild(nodeInitIntf);

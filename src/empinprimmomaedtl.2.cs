@@ -1,8 +1,8 @@
 using System;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Ui.Norvano.Utility;
 namespace empincrtprim
 {
 	partial class empinprimmomaedtl : IILBO,IContext

@@ -1,8 +1,8 @@
 using System;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
 using System.Xml;
-using Plf.Ui.Ramco.Utility;
+using Plf.Ui.Norvano.Utility;
 using System.Web;
 namespace empincrtprim
 
@@ -28,7 +28,7 @@ namespace empincrtprim
 			bool bExecuted = false;
 			IDataBroker oDataBroker;
 			IScreenObjectLauncher oScreenLauncher;
-			IMessageLog oMessageLog;
+			IMessage oMessageLog;
 			IContext oContext;
 			ISessionManager oSessionManager;
 			try
@@ -71,7 +71,7 @@ namespace empincrtprim
 						// those controls when the report screen launches.
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"LINK");
 						dwSubscriberId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmomaedtl", "ezreports", "ezreports", "12429");
-						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sEventDetails, ref sQuery, ref sInParms, ref sOutParms);
+						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sEventDetails, out sQuery, out sInParms, out sOutParms);
 						m_contxtreportid.SetControlValue("txtreportid",sQuery);
 						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue",sInParms);
 						m_contxtreportpath.SetControlValue("txtreportpath",sOutParms);
@@ -125,7 +125,7 @@ namespace empincrtprim
 						sTargetURL = string.Empty;
 						if(bCE)
 						{
-							return oCE.ExecuteCETask(this, "empincrtprim", "empinprimmomaedtl", sControlID, sEventDetails, ref sTargetURL);
+							return oCE.ExecuteCETask(this, "empincrtprim", "empinprimmomaedtl", sControlID, sEventDetails, out sTargetURL);
 						}
 						break;
 					case "tskstdlink":
@@ -137,7 +137,7 @@ namespace empincrtprim
 							// the top of this method.
 							this.SetContextValue("ICT_DYNAMIC_EVENTNAME",  m_conitk_select_link.GetControlValue("itk_select_link_hv"));
 							return oDlink.ExecuteDynamicLinkTask("empincrtprim", "empinprimmomaedtl",  
-							sControlID, m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, ref sTargetURL);
+							sControlID, m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, out sTargetURL);
 						}
 						break;
 				}

@@ -1,6 +1,6 @@
 using System;
 using System.Xml;
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 using System.Web;
 
 namespace empincrtprim
@@ -26,8 +26,8 @@ namespace empincrtprim
                 // works inside a request that has a session. If "SessionManager" is absent, the
                 // cast yields null and the next line throws. That exception lands in the catch
                 // below and is reported like any other failure.
-                Ramco.VW.RT.Web.Core.ISessionManager oSessionMgr = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                ContextObject oContext = oSessionMgr.GetContextObject();
+                Norvano.VW.RT.Web.Core.ISessionManager oSessionMgr = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IContext oContext = oSessionMgr.GetContextObject();
                 // A null nodeScreenInfo fails here, before anything is written.
                 System.Xml.XmlDocument odoc = nodeScreenInfo.OwnerDocument;
                 // The element is created from the node's own OwnerDocument because
@@ -336,12 +336,12 @@ namespace empincrtprim
                 {
                     // The customisation handler is called before the link handler. Whatever it
                     // writes into "ci" is therefore visible to oDlink.
-                    oCE.GetTaskData((Ramco.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, docScreenInfo1);
+                    oCE.GetTaskData((Norvano.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, docScreenInfo1);
                     
                 }
                 // The link handler runs last and sees the combined output of the built-in
                 // rendering and the customisation handler.
-                if (bLink) { oDlink.GetTaskData((Ramco.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, docScreenInfo1); }
+                if (bLink) { oDlink.GetTaskData((Norvano.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, docScreenInfo1); }
             }
             
             catch (System.Exception oException2)

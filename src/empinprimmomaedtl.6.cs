@@ -2,11 +2,11 @@
 
 namespace empincrtprim {
     
-    using Ramco.VW.RT.Web.Core;
+    using Norvano.VW.RT.Web.Core;
     using System;
     
     
-    internal partial class empinprimmomaedtl : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext {
+    internal partial class empinprimmomaedtl : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext {
         
         #region IILCO Members
         

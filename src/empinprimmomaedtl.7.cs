@@ -1,7 +1,7 @@
 using System;
 using System.Web;
 using Norvano.VW.RT.Web.Core;
-using plf.ui.norvano.utility;
+using Plf.Ui.Norvano.Utility;
 namespace empincrtprim
 {
     partial class empinprimmomaedtl : IILBO, IContext

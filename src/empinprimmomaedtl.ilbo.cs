@@ -1,6 +1,6 @@
 using System;
-using Ramco.VW.RT.Web.Core;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Plf.Ui.Norvano.Utility;
 using System.Web;
 
 namespace empincrtprim

@@ -1,10 +1,10 @@
 namespace empincrtprim
 {
     using System;
-    using Ramco.VW.RT.Web.Core;
+    using Norvano.VW.RT.Web.Core;
     
     
-    internal partial class empinprimmoprmas1a : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext
+    internal partial class empinprimmoprmas1a : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext
     {
 
         /// <summary>
@@ -20,119 +20,119 @@ namespace empincrtprim
             {
                 // This is the only control here whose field has no m_ prefix. It is registered
                 // first but cleared last in ResetControls, just before this method runs again.
-                this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_contxtreportid.SetIdentity("reportid", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_contxtreportpath.SetIdentity("reportpath", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilboassgefffromdt.SetIdentity("cilboassgefffromdt", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilboassgefffromtime.SetIdentity("cilboassgefffromtime", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboassgnno.SetIdentity("cilboassgnno", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboassgntype.SetIdentity("cilboassgntype", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboautpystmappvalid.SetIdentity("cilboautpystmappvalid", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbobusinessunit.SetIdentity("cilbobusinessunit", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbocombograde.SetIdentity("cilbocombograde", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbocombogradeset.SetIdentity("cilbocombogradeset", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbocombounit.SetIdentity("cilbocombounit", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbocomments.SetIdentity("cilbocomments", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbocostcentercode.SetIdentity("cilbocostcentercode", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbocostcenterdesc.SetIdentity("cilbocostcenterdesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbocreatecompensation.SetIdentity("cilbocreatecompensation", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbodateformat.SetIdentity("cilbodateformat", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbodateofjoining.SetIdentity("cilbodateofjoining", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbodepartmentcode.SetIdentity("cilbodepartmentcode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbodepartmentdesc.SetIdentity("cilbodepartmentdesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbodescription.SetIdentity("cilbodescription", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbodisplayonly.SetIdentity("cilbodisplayonly", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbodivision.SetIdentity("cilbodivision", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboeeoclass.SetIdentity("cilboeeoclass", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilboempasset.SetIdentity("cilboempasset", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboempcode.SetIdentity("cilboempcode", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboemploymentunit.SetIdentity("cilboemploymentunit", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilboempname.SetIdentity("cilboempname", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboempprobexecp.SetIdentity("cilboempprobexecp", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboflsa.SetIdentity("cilboflsa", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbofte.SetIdentity("cilbofte", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbofullparttime.SetIdentity("cilbofullparttime", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbogrdpsetgt.SetIdentity("cilbogrdpsetgt", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbogroup.SetIdentity("cilbogroup", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbohierarchychaincode.SetIdentity("cilbohierarchychaincode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbohierarchychaindesc.SetIdentity("cilbohierarchychaindesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbohierarchyshortdesc.SetIdentity("cilbohierarchyshortdesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbohrs.SetIdentity("cilbohrs", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbojobclassification.SetIdentity("cilbojobclassification", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbojobcode.SetIdentity("cilbojobcode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbojobdesc.SetIdentity("cilbojobdesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbojobdescription.SetIdentity("cilbojobdescription", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbojobfamilydesc.SetIdentity("cilbojobfamilydesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbojobleveldesc.SetIdentity("cilbojobleveldesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbolabelflsa.SetIdentity("cilbolabelflsa", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbolabelsiccode.SetIdentity("cilbolabelsiccode", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_contxtreportid.SetIdentity("reportid", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_contxtreportpath.SetIdentity("reportpath", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilboassgefffromdt.SetIdentity("cilboassgefffromdt", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilboassgefffromtime.SetIdentity("cilboassgefffromtime", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboassgnno.SetIdentity("cilboassgnno", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboassgntype.SetIdentity("cilboassgntype", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboautpystmappvalid.SetIdentity("cilboautpystmappvalid", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbobusinessunit.SetIdentity("cilbobusinessunit", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbocombograde.SetIdentity("cilbocombograde", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbocombogradeset.SetIdentity("cilbocombogradeset", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbocombounit.SetIdentity("cilbocombounit", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbocomments.SetIdentity("cilbocomments", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbocostcentercode.SetIdentity("cilbocostcentercode", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbocostcenterdesc.SetIdentity("cilbocostcenterdesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbocreatecompensation.SetIdentity("cilbocreatecompensation", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbodateformat.SetIdentity("cilbodateformat", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbodateofjoining.SetIdentity("cilbodateofjoining", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbodepartmentcode.SetIdentity("cilbodepartmentcode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbodepartmentdesc.SetIdentity("cilbodepartmentdesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbodescription.SetIdentity("cilbodescription", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbodisplayonly.SetIdentity("cilbodisplayonly", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbodivision.SetIdentity("cilbodivision", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboeeoclass.SetIdentity("cilboeeoclass", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilboempasset.SetIdentity("cilboempasset", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboempcode.SetIdentity("cilboempcode", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboemploymentunit.SetIdentity("cilboemploymentunit", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilboempname.SetIdentity("cilboempname", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboempprobexecp.SetIdentity("cilboempprobexecp", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboflsa.SetIdentity("cilboflsa", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbofte.SetIdentity("cilbofte", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbofullparttime.SetIdentity("cilbofullparttime", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbogrdpsetgt.SetIdentity("cilbogrdpsetgt", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbogroup.SetIdentity("cilbogroup", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbohierarchychaincode.SetIdentity("cilbohierarchychaincode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbohierarchychaindesc.SetIdentity("cilbohierarchychaindesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbohierarchyshortdesc.SetIdentity("cilbohierarchyshortdesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbohrs.SetIdentity("cilbohrs", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbojobclassification.SetIdentity("cilbojobclassification", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbojobcode.SetIdentity("cilbojobcode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbojobdesc.SetIdentity("cilbojobdesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbojobdescription.SetIdentity("cilbojobdescription", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbojobfamilydesc.SetIdentity("cilbojobfamilydesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbojobleveldesc.SetIdentity("cilbojobleveldesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbolabelflsa.SetIdentity("cilbolabelflsa", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbolabelsiccode.SetIdentity("cilbolabelsiccode", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
                 // This is one of three CCT_CHECK controls, together with cilbomobility and
                 // cilbotipped. Each one gets its on and off state values further down, after every
                 // identity has been set.
-                this.m_concilbomedchkrequired.SetIdentity("cilbomedchkrequired", Ramco.VW.RT.Web.Controls.ControlType.CCT_CHECK);
-                this.m_concilbomedicalcheckrequirements.SetIdentity("cilbomedicalcheckrequirements", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbomobility.SetIdentity("cilbomobility", Ramco.VW.RT.Web.Controls.ControlType.CCT_CHECK);
-                this.m_concilbopaysetgt.SetIdentity("cilbopaysetgt", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbopositioncode.SetIdentity("cilbopositioncode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbopositiondesc.SetIdentity("cilbopositiondesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilborecruitedfor.SetIdentity("cilborecruitedfor", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilboregulatoryregion.SetIdentity("cilboregulatoryregion", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbosalariedhourly.SetIdentity("cilbosalariedhourly", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilbosiccode.SetIdentity("cilbosiccode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbosuprassgnno.SetIdentity("cilbosuprassgnno", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbosuprcode.SetIdentity("cilbosuprcode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilbosuprdepartment.SetIdentity("cilbosuprdepartment", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbosuprjob.SetIdentity("cilbosuprjob", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbosuprname.SetIdentity("cilbosuprname", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbosuprposition.SetIdentity("cilbosuprposition", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbotimeformat.SetIdentity("cilbotimeformat", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbotimeofjoining.SetIdentity("cilbotimeofjoining", Ramco.VW.RT.Web.Controls.ControlType.CCT_TEXT);
-                this.m_concilbotipped.SetIdentity("cilbotipped", Ramco.VW.RT.Web.Controls.ControlType.CCT_CHECK);
-                this.m_concilbounionaffl.SetIdentity("cilbounionaffl", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilboworkerscompcode.SetIdentity("cilboworkerscompcode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilboworkexp.SetIdentity("cilboworkexp", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_concilboworkexpunitcombo.SetIdentity("cilboworkexpunitcombo", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilboworkingcondition.SetIdentity("cilboworkingcondition", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_concilboworkplace.SetIdentity("cilboworkplace", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_conhdnassgneffdate.SetIdentity("hdnassgneffdate", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnclusterheadingbenrelinfo.SetIdentity("hdnclusterheadingbenrelinfo", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnclusterheadinghierarchypoint.SetIdentity("hdnclusterheadinghierarchypoint", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnclusterheadingjobattributes.SetIdentity("hdnclusterheadingjobattributes", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnclusterheadingorgnattributes.SetIdentity("hdnclusterheadingorgnattributes", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnclusterheadingreportingto.SetIdentity("hdnclusterheadingreportingto", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnempngou.SetIdentity("hdnempngou", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnguid.SetIdentity("hdnguid", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnhiershtdesc.SetIdentity("hdnhiershtdesc", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnlaunchcontext.SetIdentity("hdnlaunchcontext", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnposncode.SetIdentity("hdnposncode", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnposnctrlid.SetIdentity("hdnposnctrlid", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdntimestamp.SetIdentity("hdntimestamp", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conhdnuntou.SetIdentity("hdnuntou", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_date_01.SetIdentity("itk_date_01", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_date_02.SetIdentity("itk_date_02", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbomedchkrequired.SetIdentity("cilbomedchkrequired", Norvano.VW.RT.Web.Controls.ControlType.CCT_CHECK);
+                this.m_concilbomedicalcheckrequirements.SetIdentity("cilbomedicalcheckrequirements", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbomobility.SetIdentity("cilbomobility", Norvano.VW.RT.Web.Controls.ControlType.CCT_CHECK);
+                this.m_concilbopaysetgt.SetIdentity("cilbopaysetgt", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbopositioncode.SetIdentity("cilbopositioncode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbopositiondesc.SetIdentity("cilbopositiondesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilborecruitedfor.SetIdentity("cilborecruitedfor", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilboregulatoryregion.SetIdentity("cilboregulatoryregion", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbosalariedhourly.SetIdentity("cilbosalariedhourly", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilbosiccode.SetIdentity("cilbosiccode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbosuprassgnno.SetIdentity("cilbosuprassgnno", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbosuprcode.SetIdentity("cilbosuprcode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilbosuprdepartment.SetIdentity("cilbosuprdepartment", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbosuprjob.SetIdentity("cilbosuprjob", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbosuprname.SetIdentity("cilbosuprname", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbosuprposition.SetIdentity("cilbosuprposition", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbotimeformat.SetIdentity("cilbotimeformat", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbotimeofjoining.SetIdentity("cilbotimeofjoining", Norvano.VW.RT.Web.Controls.ControlType.CCT_TEXT);
+                this.m_concilbotipped.SetIdentity("cilbotipped", Norvano.VW.RT.Web.Controls.ControlType.CCT_CHECK);
+                this.m_concilbounionaffl.SetIdentity("cilbounionaffl", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilboworkerscompcode.SetIdentity("cilboworkerscompcode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilboworkexp.SetIdentity("cilboworkexp", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_concilboworkexpunitcombo.SetIdentity("cilboworkexpunitcombo", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilboworkingcondition.SetIdentity("cilboworkingcondition", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_concilboworkplace.SetIdentity("cilboworkplace", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_conhdnassgneffdate.SetIdentity("hdnassgneffdate", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnclusterheadingbenrelinfo.SetIdentity("hdnclusterheadingbenrelinfo", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnclusterheadinghierarchypoint.SetIdentity("hdnclusterheadinghierarchypoint", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnclusterheadingjobattributes.SetIdentity("hdnclusterheadingjobattributes", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnclusterheadingorgnattributes.SetIdentity("hdnclusterheadingorgnattributes", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnclusterheadingreportingto.SetIdentity("hdnclusterheadingreportingto", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnempngou.SetIdentity("hdnempngou", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnguid.SetIdentity("hdnguid", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnhiershtdesc.SetIdentity("hdnhiershtdesc", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnlaunchcontext.SetIdentity("hdnlaunchcontext", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnposncode.SetIdentity("hdnposncode", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnposnctrlid.SetIdentity("hdnposnctrlid", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdntimestamp.SetIdentity("hdntimestamp", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conhdnuntou.SetIdentity("hdnuntou", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_date_01.SetIdentity("itk_date_01", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_date_02.SetIdentity("itk_date_02", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
                 // itk_longtext_01 and itk_text_01 are registered as CCT_MEMO, while itk_text_02 to
                 // itk_text_05 are CCT_EDIT, so the numbered custom fields do not all share one
                 // type.
-                this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", Ramco.VW.RT.Web.Controls.ControlType.CCT_MEMO);
-                this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", Norvano.VW.RT.Web.Controls.ControlType.CCT_MEMO);
+                this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
                 // itk_select_link is the only custom field registered as a combo.
-                this.m_conitk_select_link.SetIdentity("itk_select_link", Ramco.VW.RT.Web.Controls.ControlType.CCT_COMBO);
-                this.m_conitk_text_01.SetIdentity("itk_text_01", Ramco.VW.RT.Web.Controls.ControlType.CCT_MEMO);
-                this.m_conitk_text_02.SetIdentity("itk_text_02", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_text_03.SetIdentity("itk_text_03", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_text_04.SetIdentity("itk_text_04", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_conitk_text_05.SetIdentity("itk_text_05", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
-                this.m_contxtcsou.SetIdentity("txtcsou", Ramco.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_select_link.SetIdentity("itk_select_link", Norvano.VW.RT.Web.Controls.ControlType.CCT_COMBO);
+                this.m_conitk_text_01.SetIdentity("itk_text_01", Norvano.VW.RT.Web.Controls.ControlType.CCT_MEMO);
+                this.m_conitk_text_02.SetIdentity("itk_text_02", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_text_03.SetIdentity("itk_text_03", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_text_04.SetIdentity("itk_text_04", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_conitk_text_05.SetIdentity("itk_text_05", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
+                this.m_contxtcsou.SetIdentity("txtcsou", Norvano.VW.RT.Web.Controls.ControlType.CCT_EDIT);
                 // These calls set the strings stored for the ticked and unticked states of the
                 // three check controls: "1" for on and "0" for off, rather than true or false.
                 // They run after all SetIdentity calls, so each pair is set on a control that

@@ -1,12 +1,11 @@
 using System;
 using System.Web;
-using PLFloader =  Ramco.VW.RT.Web.Core;
-using PLFldms001 =  Plf.Ui.Ramco.Utility;
+using PLFloader =  Norvano.VW.RT.Web.Core;
+using PLFldms001 =  Plf.Ui.Norvano.Utility;
 namespace empincrtprim
 {
-	[Serializable]
 	
-	internal partial class empinprimmoprmas1a : Ramco.VW.RT.Web.Core.IILBO,Ramco.VW.RT.Web.Core.IContext
+	internal partial class empinprimmoprmas1a : Norvano.VW.RT.Web.Core.IILBO,Norvano.VW.RT.Web.Core.IContext
 	{
 		/// <summary>
 		/// Registers each control's views with a name, a visible flag, a data type, and for numeric
@@ -188,7 +187,7 @@ namespace empincrtprim
 		/// identifier is lowercased first, so "TxtReportId" and "txtreportid" return the same
 		/// control.
 		/// </summary>
-		public Ramco.VW.RT.Web.Controls.IControl GetControl(string sControlID)
+		public Norvano.VW.RT.Web.Controls.IControl GetControl(string sControlID)
 		{
 			try
 			{
@@ -598,7 +597,7 @@ namespace empincrtprim
 		/// No global variables are exposed by this screen, so callers always receive null for any
 		/// name.
 		/// </summary>
-		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
+		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable)
 		{
 			try
 			{

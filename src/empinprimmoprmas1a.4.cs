@@ -55,7 +55,7 @@ namespace empincrtprim
                 l_iSM = (Norvano.VW.RT.Web.Core.ISessionManager) HttpContext.Current.Session["SessionManager"];
                 l_iDataBkr = l_iSM.GetDataBroker();
                 l_iScrnObjLnchr = l_iSM.GetScreenObjectLauncher();
-                Norvano.VW.RT.Web.Core.IMessageObject l_iMsgObj = l_iSM.GetMessageObject();
+                Norvano.VW.RT.Web.Core.IMessage l_iMsgObj = l_iSM.GetMessageObject();
                 // The same context object is cast twice, once as a report manager and once as a
                 // context. The object returned by GetContextObject must therefore implement both
                 // interfaces, or the cast throws before any event is handled.

@@ -3,10 +3,9 @@ using System.Xml;
 using System.Collections;
 using System.Xml.XPath;
 using System.Collections.Generic;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Core.Objects;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Controls;
+using Norvano.VW.RT.Web.Core;
+using Plf.Ui.Norvano.Utility;
 using System.Web;
 
 
@@ -30,11 +29,11 @@ namespace empincrtprim
 
                 XmlElement eleState, eleChanged, eleChild;
 
-                Ramco.VW.RT.Web.Core.IContext ctxt;
+                Norvano.VW.RT.Web.Core.IContext ctxt;
 
-                Ramco.VW.RT.Web.Core.IAuthorizedActivitiesAndOULists soi;
+                Norvano.VW.RT.Web.Core.IAuthorizedActivitiesAndOULists soi;
 
-                Ramco.VW.RT.Web.Core.ISessionManager ctx = ((Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                Norvano.VW.RT.Web.Core.ISessionManager ctx = ((Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"]);
 
                 ctxt = ctx.GetContextObject();
 
@@ -461,7 +460,7 @@ namespace empincrtprim
 				    // skipped.
 				    try{
                         string strLaunchData = string.Empty;
-					    Plf.Ui.Ramco.Utility.MLLaunchState mlL = new Plf.Ui.Ramco.Utility.MLLaunchState();
+					    Plf.Ui.Norvano.Utility.MLLaunchState mlL = new Plf.Ui.Norvano.Utility.MLLaunchState();
 					    strLaunchData =mlL.GetLaunchContent("HRMSEMPIN","empincrtprim","empinprimmoprmas1a",sTabName,null);
 					    // The launch-state helper is cleared right after its content has been
 					    // read, before the string is parsed.
@@ -480,7 +479,7 @@ namespace empincrtprim
 					    nodeScreenInfo.AppendChild(nodeST);
 
 				        string strGlossary = string.Empty;
-					    Plf.Ui.Ramco.Utility.Glossary gl = new Plf.Ui.Ramco.Utility.Glossary();
+					    Plf.Ui.Norvano.Utility.Glossary gl = new Plf.Ui.Norvano.Utility.Glossary();
 					    strGlossary =gl.GetGlossaryContent("HRMSEMPIN","empincrtprim","empinprimmoprmas1a",sTabName,(System.String)ctxt.GetContextValue("SCT_LOGINLANGID"), null);
 					    gl.Clear();	
 					    if (!string.IsNullOrEmpty(strGlossary))

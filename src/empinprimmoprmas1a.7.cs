@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 
 namespace empincrtprim
 {

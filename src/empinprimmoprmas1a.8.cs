@@ -1,14 +1,12 @@
 using System;
-using Ramco.VW.RT.Web.Base;
-using Ramco.VW.RT.Web.Core;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Plf.Ui.Norvano.Utility;
 
 
 
 namespace empincrtprim {
     #region Object BO class1
 
-    [Serializable()]
     partial class empinprimmoprmas1a : IILBO, IContext {
 
         public string GetDisplayURL(string sTabName) {

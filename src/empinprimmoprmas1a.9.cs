@@ -1,6 +1,6 @@
 using System;
 using System.Web;
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 namespace empincrtprim
 {
  internal partial class empinprimmoprmas1a : IILBO, IContext 

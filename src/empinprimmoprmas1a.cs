@@ -1,9 +1,9 @@
 using System;
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 using System.Collections;
 using System.Web;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Ui.Norvano.Utility;
 
 
 namespace empincrtprim
@@ -18,7 +18,7 @@ namespace empincrtprim
         /// <summary>
         /// Created in the constructor and released and set to null by Clear.
         /// </summary>
-        private Plf.Ui.Ramco.Utility.ControlState ctrlState;
+        private Plf.Ui.Norvano.Utility.ControlState ctrlState;
         private CustomURL oCustomURL;
         private ControlExtensions oCE;
         private bool bCE;
@@ -164,7 +164,7 @@ namespace empincrtprim
             // escapes unwrapped while everything below is rewrapped.
             try
             {
-                this.ctrlState = new Plf.Ui.Ramco.Utility.ControlState();
+                this.ctrlState = new Plf.Ui.Norvano.Utility.ControlState();
                 this.oReportCtrl = new EzReport();
                 // The ICT_ context values identify this screen by component, activity and screen
                 // code with their descriptions; they are set before the session work so the

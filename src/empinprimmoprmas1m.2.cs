@@ -1,11 +1,11 @@
 using System;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Ui.Norvano.Utility;
 
 namespace empincrtprim
 {
-	internal partial class empinprimmoprmas1m:Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext {
+	internal partial class empinprimmoprmas1m:Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext {
 		/// <summary>
 		/// Copies one named value from a data link into its screen control, always at instance 0,
 		/// so nInstance only reaches the extension and dynamic-link handlers. Unknown item names
@@ -104,7 +104,7 @@ namespace empincrtprim
 		/// <summary>
 		/// Always returns null, because this screen exposes no global variables.
 		/// </summary>
-		public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable) {
+		public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(string sVariable) {
 			try  {
 				return null;
 			}

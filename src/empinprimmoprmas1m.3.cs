@@ -2,9 +2,9 @@ namespace empincrtprim
 {
     using System;
     using System.Web;
-    using Ramco.VW.RT.Web.Core;
+    using Norvano.VW.RT.Web.Core;
     
-    internal partial class empinprimmoprmas1m : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext
+    internal partial class empinprimmoprmas1m : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext
     {
         /// <summary>
         /// Handles one screen event and returns true when the task succeeded. sTargetURL is empty
@@ -52,7 +52,7 @@ namespace empincrtprim
                 oDataBroker = oSessionManager.GetDataBroker();
                 oScreenLauncher = oSessionManager.GetScreenObjectLauncher();
                 
-                IMessageObject oMessageManager = oSessionManager.GetMessageObject();
+                IMessage oMessageManager = oSessionManager.GetMessageObject();
                 // The context object is fetched twice: once cast to IReportManager and once as
                 // IContext. The cast throws if the object does not implement IReportManager, and
                 // that happens before any event is handled.
@@ -75,7 +75,7 @@ namespace empincrtprim
                         // This fills sReportId, sReportParamValue and sReportPath by reference. If
                         // it leaves any of them unchanged, that value stays the empty string set
                         // at the top of the method.
-                        oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", sEventDetails, ref sReportId, ref sReportParamValue, ref sReportPath);
+                        oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", sEventDetails, out sReportId, out sReportParamValue, out sReportPath);
                         m_contxtreportid.SetControlValue("txtreportid", sReportId);
                         m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", sReportParamValue);
                         m_contxtreportpath.SetControlValue("txtreportpath", sReportPath);
@@ -527,7 +527,7 @@ namespace empincrtprim
                         {
                             // The control-extension handler decides both the result and the target
                             // address. Its return value is passed straight back to the caller.
-                            bTaskSuccess = oCE.ExecuteCETask(this, "empincrtprim", "empinprimmoprmas1m", sControlID, sEventDetails, ref sTargetURL);
+                            bTaskSuccess = oCE.ExecuteCETask(this, "empincrtprim", "empinprimmoprmas1m", sControlID, sEventDetails, out sTargetURL);
                         }
                         else
                         {
@@ -545,7 +545,7 @@ namespace empincrtprim
                             SetContextValue("ICT_DYNAMIC_EVENTNAME", m_conitk_select_link.GetControlValue("itk_select_link_hv"));
                             // The dynamic link handler fills sTargetURL by reference, and its
                             // return value becomes the task result.
-                            bTaskSuccess = oDlink.ExecuteDynamicLinkTask("empincrtprim", "empinprimmoprmas1m", sControlID, m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, ref sTargetURL);
+                            bTaskSuccess = oDlink.ExecuteDynamicLinkTask("empincrtprim", "empinprimmoprmas1m", sControlID, m_conitk_select_link.GetControlValue("itk_select_link_hv"), string.Empty, out sTargetURL);
                         }
                         else
                         {

@@ -2,9 +2,9 @@ using System;
 using System.Xml;
 using System.Web;
 using System.Web.UI;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Ui.Norvano.Utility;
 
 namespace empincrtprim
 {

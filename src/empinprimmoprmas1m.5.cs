@@ -1,5 +1,5 @@
-using Ramco.VW.RT.Web.Core;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Plf.Ui.Norvano.Utility;
 using System;
 using System.Web;
 using System.Web.UI.HtmlControls;
@@ -28,7 +28,7 @@ namespace empincrtprim
 				// the session, the cast gives null and the next line throws a
 				// NullReferenceException, which the catch below logs and re-raises.
 				ISessionManager m_objSessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
-				TEMenuControl.GetContextObject objGV_MenuContext =m_objSessionManager.GetContextObject();
+				IContext objGV_MenuContext =m_objSessionManager.GetContextObject();
 				// The new element must come from the document that owns nodeScreenInfo. System.Xml
 				// refuses to append a node created by a different XmlDocument and throws
 				// ArgumentException.

@@ -1,6 +1,6 @@
 using System;
-using Ramco.VW.RT.Web.Core;
-using Plf.Ui.Ramco.Utility;
+using Norvano.VW.RT.Web.Core;
+using Plf.Ui.Norvano.Utility;
 using System.Web;
 
 namespace empincrtprim
@@ -15,7 +15,7 @@ namespace empincrtprim
 		{
 			try
 			{
-				ISessionManager s = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				ISessionManager s = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				IMessage t = s.GetMessageObject();
 				// The "5" argument is passed as given.
 				t.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");

@@ -2,25 +2,25 @@ using System;
 namespace empincrtprim 
 {
     using System.Collections;
-    using Ramco.VW.RT.Web.Controls;
-    using Ramco.VW.RT.Web.Core;
+    using Norvano.VW.RT.Web.Controls;
+    using Norvano.VW.RT.Web.Core;
     
     [ Serializable ]
-    internal partial class empinprimmoprmas1m : Ramco.VW.RT.Web.Core.IILBO, Ramco.VW.RT.Web.Core.IContext
+    internal partial class empinprimmoprmas1m : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext
     {
 		
 		/// <summary>
 		/// Built per instance in the constructor and never cleared here; only ctrlState and oDlink
 		/// are released by Clear.
 		/// </summary>
-		private Plf.Ui.Ramco.Utility.EzReport oReportCtrl ;
-		private  Plf.Ui.Ramco.Utility.ControlState ctrlState;
-		private Plf.Ui.Ramco.Utility.CustomURL oCustomURL;
-		private Plf.Ui.Ramco.Utility.ControlExtensions oCE;
+		private Plf.Ui.Norvano.Utility.EzReport oReportCtrl ;
+		private  Plf.Ui.Norvano.Utility.ControlState ctrlState;
+		private Plf.Ui.Norvano.Utility.CustomURL oCustomURL;
+		private Plf.Ui.Norvano.Utility.ControlExtensions oCE;
 		private bool bCE;
 		//Control declarations
 		//RT LINK EXTEND
-		 private Plf.Ui.Ramco.Utility.DynamicLink oDlink;
+		 private Plf.Ui.Norvano.Utility.DynamicLink oDlink;
 		 private bool bLink;	
 		/// <summary>
 		/// Every control field is created at declaration, so none is null when the constructor body
@@ -33,13 +33,13 @@ namespace empincrtprim
 		private Edit	m_contxtreportparamvalue = new Edit();
 		private Edit	m_contxtreportpath = new Edit();
 		private Edit	m_concilboassgnno = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboassignmenttype = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboassignmenttype = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilboauthstatus = new Edit();
 		private Edit	m_concilboautpystmappvalid = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbobusinessunit = new Ramco.VW.RT.Web.Controls.Combo();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbocombograde = new Ramco.VW.RT.Web.Controls.Combo();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbocombogradeset = new Ramco.VW.RT.Web.Controls.Combo();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbocombounit = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbobusinessunit = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombograde = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombogradeset = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombounit = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbocomments = new Edit();
 		private Edit	m_concilbocostcentercode = new Edit();
 		private Edit	m_concilbocostcenterdesc = new Edit();
@@ -49,7 +49,7 @@ namespace empincrtprim
 		private Edit	m_concilbodepartmentdesc = new Edit();
 		private Edit	m_concilbodescription = new Edit();
 		private Edit	m_concilbodivision = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboeeoclass = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboeeoclass = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilboefffromdate = new Edit();
 		private Edit	m_concilboefffromtime = new Edit();
 		private Edit	m_concilboefftodate = new Edit();
@@ -57,19 +57,19 @@ namespace empincrtprim
 		private Edit	m_concilboempcode = new Edit();
 		private Edit	m_concilboemployeeasset = new Edit();
 		private Edit	m_concilboemployeestatus = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboemploymentunit = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboemploymentunit = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilboempname = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboflsa = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboflsa = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbofte = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbofullparttime = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbofullparttime = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbogrdpysetmapgt = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbogroup = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbogroup = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbohierarchychain = new Edit();
 		private Edit	m_concilbohierarchychaindesc = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbohierarchyshortdesc = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbohierarchyshortdesc = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbohistorygt = new Edit();
 		private Edit	m_concilbohrs = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbojobclassification = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbojobclassification = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbojobcode = new Edit();
 		private Edit	m_concilbojobdesc = new Edit();
 		private Edit	m_concilbojobdescription = new Edit();
@@ -81,17 +81,17 @@ namespace empincrtprim
 		private Check	m_concilbomedchkrequired = new Check();
 		private Edit	m_concilbomedicalcheckrequirements = new Edit();
 		private Check	m_concilbomobility = new Check();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbomodificationoption = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbomodificationoption = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbonewefffrmdate = new Edit();
 		private Edit	m_concilbonewefffromtime = new Edit();
 		private Edit	m_concilbopositioncode2 = new Edit();
 		private Edit	m_concilbopositiondesc = new Edit();
 		private Edit	m_concilboprobationexcep = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboreasonchangeinassgn = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboreasonchangeinassgn = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilborecruitedfor = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboregulatoryregion = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboregulatoryregion = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilborejreason = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbosalariedhourly = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbosalariedhourly = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilbosiccode = new Edit();
 		private Edit	m_concilbosuprassgnno = new Edit();
 		private Edit	m_concilbosuprcode = new Edit();
@@ -102,12 +102,12 @@ namespace empincrtprim
 		private Edit	m_concilbotimeformat = new Edit();
 		private Edit	m_concilbotimeofjoining = new Edit();
 		private Check	m_concilbotipped = new Check();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilbounionaffl = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbounionaffl = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_concilboworkerscompcode = new Edit();
 		private Edit	m_concilboworkexp = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboworkexpunits = new Ramco.VW.RT.Web.Controls.Combo();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboworkingcondition = new Ramco.VW.RT.Web.Controls.Combo();
-		private Ramco.VW.RT.Web.Controls.Combo	m_concilboworkplace = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkexpunits = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkingcondition = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkplace = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_conhdnbenefitrelatedinfo = new Edit();
 		private Edit	m_conhdnclusterheadhierarchypoint = new Edit();
 		private Edit	m_conhdnclusterheadjobattributes = new Edit();
@@ -135,7 +135,7 @@ namespace empincrtprim
 		private Edit	m_conitk_numeric_02 = new Edit();
 		private Edit	m_conitk_numeric_03 = new Edit();
 		private Edit	m_conitk_numeric_04 = new Edit();
-		private Ramco.VW.RT.Web.Controls.Combo	m_conitk_select_link = new Ramco.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_conitk_select_link = new Norvano.VW.RT.Web.Controls.Combo();
 		private Edit	m_conitk_text_01 = new Edit();
 		private Edit	m_conitk_text_02 = new Edit();
 		private Edit	m_conitk_text_03 = new Edit();
@@ -154,26 +154,26 @@ namespace empincrtprim
         /// Created at declaration like the control fields, so it exists before the constructor body
         /// runs and is not released by Clear.
         /// </summary>
-        private Plf.Ui.Ramco.Utility.DataDrivenTask oDDTask = new Plf.Ui.Ramco.Utility.DataDrivenTask();
+        private Plf.Ui.Norvano.Utility.DataDrivenTask oDDTask = new Plf.Ui.Norvano.Utility.DataDrivenTask();
 		//constructor
 		public empinprimmoprmas1m()
 		{
 			// The link helper is created before the try block, so a failure while loading link
 			// data propagates without the rewrap done for the later steps.
-			oDlink = new Plf.Ui.Ramco.Utility.DynamicLink();
+			oDlink = new Plf.Ui.Norvano.Utility.DynamicLink();
 			// The component, activity and screen codes passed here must match the ICT_ context
 			// values set below; bLink records whether link data was found for this screen.
 			bLink=oDlink.InitializeLinkData("HRMSEMPIN","empincrtprim","empinprimmoprmas1m");
 			//Custom Control
-			oCE= new Plf.Ui.Ramco.Utility.ControlExtensions();
+			oCE= new Plf.Ui.Norvano.Utility.ControlExtensions();
 			// Custom control extensions are keyed by the same three codes plus an empty fourth
 			// argument; bCE keeps the result so later code can tell whether any extension table
 			// loaded.
 			bCE=oCE.InitializeCETable("HRMSEMPIN","empincrtprim","empinprimmoprmas1m",string.Empty);
             try
             {
-				ctrlState = new Plf.Ui.Ramco.Utility.ControlState();
-				oReportCtrl= new Plf.Ui.Ramco.Utility.EzReport ();
+				ctrlState = new Plf.Ui.Norvano.Utility.ControlState();
+				oReportCtrl= new Plf.Ui.Norvano.Utility.EzReport ();
 				// Context values are set before the session lookup and the customisation check, so
 				// they are already in place if anything later in the constructor reads them.
 				SetContextValue("ICT_COMPONENTNAME", "HRMSEMPIN");
@@ -184,12 +184,12 @@ namespace empincrtprim
       SetContextValue("ICT_ILBODESCRIPTION", "Edit / Delete Primary Assignment");
                 // The session must already hold a "SessionManager" entry; without one the cast
                 // yields null and GetContextObject throws, which the catch below rewraps.
-                Ramco.VW.RT.Web.Core.ISessionManager oSessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IContext ctx = oSessionManager.GetContextObject();
 				
 				// The session context is passed by ref, so IsCustomised may replace the caller's
 				// reference as well as reading the screen codes.
-				oCustomURL= new Plf.Ui.Ramco.Utility.CustomURL();
+				oCustomURL= new Plf.Ui.Norvano.Utility.CustomURL();
 				oCustomURL.IsCustomised(ref ctx,"HRMSEMPIN","empincrtprim","empinprimmoprmas1m");		
 				
                 // View information is registered before the controls are initialised; keep this

@@ -1,5 +1,5 @@
 using System; 
-using Ramco.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Core;
 using System.Web;
 using System.Security.Principal;
 
@@ -14,7 +14,7 @@ namespace empincrtprim
 /// uppercase letter could never be reached. An ID with no case throws "Invalid ControlID". A null
 /// ID throws inside the try when ToLower is called, so it goes through the same message path.
 /// </summary>
-public Ramco.VW.RT.Web.Controls.IControl GetControl(String sControlID)
+public Norvano.VW.RT.Web.Controls.IControl GetControl(String sControlID)
       {
       	  try
       	  {
@@ -349,10 +349,10 @@ public long GetDataItemInstances(String sLinkID, String sDataItemName)
 				// entry is missing, sessn is null and the next line throws a
 				// NullReferenceException. That exception is caught below and reported as ILBO0003,
 				// so no views are registered at all.
-				Ramco.VW.RT.Web.Core.ISessionManager sessn = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+				Norvano.VW.RT.Web.Core.ISessionManager sessn = (Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
 		        // The context is fetched once and reused for every precision lookup below. It must
 		        // exist before any numeric view is added.
-		        Ramco.VW.RT.Web.Core.IContext context = (Ramco.VW.RT.Web.Core.IContext)sessn.GetContextObject();
+		        Norvano.VW.RT.Web.Core.IContext context = (Norvano.VW.RT.Web.Core.IContext)sessn.GetContextObject();
 				
 				m_contxtreportid.AddView("txtreportid", false, "char", String.Empty, String.Empty );
 				m_contxtreportparamvalue.AddView("txtreportparamvalue", false, "char", String.Empty, String.Empty );

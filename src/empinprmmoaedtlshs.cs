@@ -1,8 +1,8 @@
 namespace empincrtprim
 {
     using System;
-    using Ramco.VW.RT.Web.Core;
-    using Ramco.VW.RT.Web.Controls;
+    using Norvano.VW.RT.Web.Core;
+    using Norvano.VW.RT.Web.Controls;
 
     #region empinprmmoaedtlshs_CodeBehind
     /// <summary>
@@ -13,12 +13,12 @@ namespace empincrtprim
     [System.Serializable()]
     class empinprmmoaedtlshs : IILBO, IContext
     {
-        private Plf.Ui.Ramco.Utility.ControlState ctrlState = null;
-        private Plf.Ui.Ramco.Utility.EzReport oReportCtrl = null;
-        private Plf.Ui.Ramco.Utility.CustomURL oCustomURL = null;
-        private Plf.Ui.Ramco.Utility.ControlExtensions oCE = null;
+        private Plf.Ui.Norvano.Utility.ControlState ctrlState = null;
+        private Plf.Ui.Norvano.Utility.EzReport oReportCtrl = null;
+        private Plf.Ui.Norvano.Utility.CustomURL oCustomURL = null;
+        private Plf.Ui.Norvano.Utility.ControlExtensions oCE = null;
         private bool bCE = false;
-        private Plf.Ui.Ramco.Utility.DynamicLink oDlink = null;
+        private Plf.Ui.Norvano.Utility.DynamicLink oDlink = null;
         private bool bLink = false;
         private Edit m_conrvwrt_cctxt_component = new Edit();
         private Edit m_conrvwrt_cctxt_ou = new Edit();
@@ -84,17 +84,17 @@ namespace empincrtprim
         private Edit m_conitk_text_05 = new Edit();
         private System.Collections.Hashtable htContextItems = new System.Collections.Hashtable();
         private Edit plfrt_glv_ctrlpublish = new Edit();
-        private Plf.Ui.Ramco.Utility.DataDrivenTask oDDTask = new Plf.Ui.Ramco.Utility.DataDrivenTask();
+        private Plf.Ui.Norvano.Utility.DataDrivenTask oDDTask = new Plf.Ui.Norvano.Utility.DataDrivenTask();
         public empinprmmoaedtlshs()
         {
-            oDlink = new Plf.Ui.Ramco.Utility.DynamicLink();
+            oDlink = new Plf.Ui.Norvano.Utility.DynamicLink();
             bLink  = oDlink.InitializeLinkData("HRMSEMPIN","empincrtprim","empinprmmoaedtlshs");
-            oCE = new Plf.Ui.Ramco.Utility.ControlExtensions();
+            oCE = new Plf.Ui.Norvano.Utility.ControlExtensions();
             bCE = oCE.InitializeCETable("HRMSEMPIN","empincrtprim","empinprmmoaedtlshs","");
             try
             {
-                ctrlState = new Plf.Ui.Ramco.Utility.ControlState();
-                oReportCtrl = new Plf.Ui.Ramco.Utility.EzReport();
+                ctrlState = new Plf.Ui.Norvano.Utility.ControlState();
+                oReportCtrl = new Plf.Ui.Norvano.Utility.EzReport();
 
                 SetContextValue("ICT_COMPONENTNAME","HRMSEMPIN");
                 SetContextValue("ICT_COMPONENTDESCRIPTION","Employment Information");
@@ -107,7 +107,7 @@ namespace empincrtprim
 
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IContext oContext = oSessionManager.GetContextObject();
-                oCustomURL = new Plf.Ui.Ramco.Utility.CustomURL();
+                oCustomURL = new Plf.Ui.Norvano.Utility.CustomURL();
                 oCustomURL.IsCustomised(ref oContext,"HRMSEMPIN","empincrtprim","empinprmmoaedtlshs");
                 AddViewInfo();
                 InitializeControls();
@@ -1230,7 +1230,7 @@ namespace empincrtprim
                 System.Xml.XmlElement xmlCIElement;
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IContext oContext= oSessionManager.GetContextObject();
-                IAuthorize oAuth = oSessionManager.GetAuthorizedInfoObject();
+                IAuthorizedActivitiesAndOULists oAuth = oSessionManager.GetAuthorizedInfoObject();
                 xmlIIElement = xmldocScreenInfo.CreateElement("ii");
                 nodeScreenInfo.AppendChild(xmlIIElement);
                 xmlIIElement.SetAttribute("dst", "0");
@@ -1355,7 +1355,7 @@ namespace empincrtprim
                         try
                         {
                             string sLaunchContent = string.Empty;
-                            Plf.Ui.Ramco.Utility.MLLaunchState oMLState = new Plf.Ui.Ramco.Utility.MLLaunchState();
+                            Plf.Ui.Norvano.Utility.MLLaunchState oMLState = new Plf.Ui.Norvano.Utility.MLLaunchState();
                             sLaunchContent = oMLState.GetLaunchContent("HRMSEMPIN", "empincrtprim", "empinprmmoaedtlshs", sTabName, null);
                             oMLState.Clear();
                             if (String.IsNullOrEmpty(sLaunchContent))
@@ -1366,7 +1366,7 @@ namespace empincrtprim
                             LaunchState.InnerXml = sLaunchContent;
                             nodeScreenInfo.AppendChild(LaunchState);
                             string sGlossaryContent = string.Empty;
-                            Plf.Ui.Ramco.Utility.Glossary oGlossary = new Plf.Ui.Ramco.Utility.Glossary();
+                            Plf.Ui.Norvano.Utility.Glossary oGlossary = new Plf.Ui.Norvano.Utility.Glossary();
                             sGlossaryContent = oGlossary.GetGlossaryContent("HRMSEMPIN", "empincrtprim", "empinprmmoaedtlshs", sTabName, (string)oContext.GetContextValue("SCT_LOGINLANGID"), null);
                             oGlossary.Clear();
                             if (!String.IsNullOrEmpty(sGlossaryContent))
