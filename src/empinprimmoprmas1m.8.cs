@@ -1,0 +1,1201 @@
+using System;
+using System.Web;
+using Norvano.VW.RT.Web.Core;
+namespace empincrtprim
+{
+ internal partial class empinprimmoprmas1m : IILBO, IContext 
+{
+ /// <summary>
+ /// Runs one backend service for this screen, chosen by name, and returns the executor's result.
+ /// Each branch sets the execution context, declares its segments and binds screen controls to
+ /// the service's data items, then the header (le__hdrseg) and state (plf_state_segment) blocks,
+ /// runs the service, reads the output and records state only if the run succeeded. An unknown
+ /// name, a missing session or any other error is reported under ILBO0019 and rethrown as a plain
+ /// Exception wrapping the original.
+ /// </summary>
+ private bool ExecuteService(string sServiceName)
+ {
+string sMTD = null;
+bool bResult = true;
+string sServiceprogId = null;
+try
+{
+ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+IServiceExecutor objSvcExecuter = objSessionMgr.GetServiceExecutor();
+// The delete task renders no field of its own, so hsg carries no binding here.
+if(sServiceName.ToLower() == "ei_epra_srv_clws") 
+ {
+ sServiceprogId = "empincprimtdel1";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_clws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_edews") 
+ {
+ sServiceprogId = "empincprimtget3";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_edews", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_ejbws") 
+ {
+ sServiceprogId = "empincprimtget4";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ejbws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_epows") 
+ {
+ sServiceprogId = "empincprimtget1";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_epows", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfte", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofte","cilbofte","TWODOTTWO");
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbopositiondesc","cilbopositiondesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposnid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposnctrlid","hdnposnctrlid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_esaws") 
+ {
+ sServiceprogId = "empincprimtget7";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_esaws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprposition","cilbosuprposition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_espws") 
+ {
+ sServiceprogId = "empincprimtget6";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_espws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprposition","cilbosuprposition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+// Screen-fetch service: the bindings of empinprimmoprmas1a's ei_cpra_srv_fews that this screen has
+// controls for. State is recorded under "tskstdscreeninit".
+if(sServiceName.ToLower() == "ei_epra_srv_fews") 
+ {
+ sServiceprogId = "tskstdscreeninit";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_fews", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdoj", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateofjoining","cilbodateofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeecode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempcode","cilboempcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeename", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempname","cilboempname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempngouid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","hdnempngou","hdnempngou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsaexempt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelflsa","cilbolabelflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","hdnuntou","hdnuntou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsiccodecontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelsiccode","cilbolabelsiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimeofjoin", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeofjoining","cilbotimeofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_gjbws") 
+ {
+ sServiceprogId = "empincprimttejd";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_gjbws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_gpdws") 
+ {
+ sServiceprogId = "empincprimtgpsn";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_gpdws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdivision", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodivision","cilbodivision",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeecode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempcode","cilboempcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfte", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofte","cilbofte","TWODOTTWO");
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbopositiondesc","cilbopositiondesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposnid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposnctrlid","hdnposnctrlid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+// Screen-load service: the bindings of empinprimmoprmas1a's ei_cpra_srvinitws that this screen has
+// controls for. State is recorded under "tskstdscreeninit".
+if(sServiceName.ToLower() == "ei_epra_srv_inws") 
+ {
+ sServiceprogId = "tskstdscreeninit";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_inws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("cbbu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbec_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbeu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbfp_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbgd_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbgs_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbgu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","cilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbhs_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbjc_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbrr_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbsh_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbua_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliation", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","cilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbun_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbwc_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetSegmentContext("cbwp_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("cfls_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Cold, false);
+ objSvcExecuter.SetServiceDataSource("hremployeecode", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","cilboempcode","cilboempcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_nxws") 
+ {
+ sServiceprogId = "empincprimtnext";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_nxws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcomname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilborecruitedfor","cilborecruitedfor",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodescription","cilbodescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdivision", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodivision","cilbodivision",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdoj", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateofjoining","cilbodateofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeename", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempname","cilboempname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsaexempt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelflsa","cilbolabelflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfte", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofte","cilbofte","TWODOTTWO");
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","cilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierchaindesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchychaindesc","cilbohierarchychaindesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrnotes", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocomments","cilbocomments",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprposition","cilbosuprposition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbopositiondesc","cilbopositiondesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposnid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposnctrlid","hdnposnctrlid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsiccodecontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelsiccode","cilbolabelsiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimeofjoin", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeofjoining","cilbotimeofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliation", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","cilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_prws") 
+ {
+ sServiceprogId = "empincprimtprev";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_prws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcomname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilborecruitedfor","cilborecruitedfor",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodescription","cilbodescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdivision", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodivision","cilbodivision",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdoj", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateofjoining","cilbodateofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeename", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempname","cilboempname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsaexempt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelflsa","cilbolabelflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfte", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofte","cilbofte","TWODOTTWO");
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","cilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierchaindesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchychaindesc","cilbohierarchychaindesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrnotes", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocomments","cilbocomments",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprposition","cilbosuprposition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbopositiondesc","cilbopositiondesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposnid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposnctrlid","hdnposnctrlid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsiccodecontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelsiccode","cilbolabelsiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimeofjoin", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeofjoining","cilbotimeofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliation", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","cilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_suws") 
+ {
+ sServiceprogId = "empincprimspri1";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_suws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrassgnno", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboassgnno","cilboassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrassgnno2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprassgnno","cilbosuprassgnno",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcomname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilborecruitedfor","cilborecruitedfor",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcentercd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcentercode","cilbocostcentercode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrcostcenterdescription", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocostcenterdesc","cilbocostcenterdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptcode3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentcode","cilbodepartmentcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdeptshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodepartmentdesc","cilbodepartmentdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodescription","cilbodescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdivision", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodivision","cilbodivision",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdoj", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateofjoining","cilbodateofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hreeoclassdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboeeoclass","cilboeeoclass",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeecode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempcode","cilboempcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hremployeename", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboempname","cilboempname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsa", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboflsa","cilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsacd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboflsa","hcilboflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrflsaexempt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelflsa","cilbolabelflsa",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfte", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofte","cilbofte","TWODOTTWO");
+ objSvcExecuter.SetServiceDataSource("hrfullparttimecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbofullparttime","hcilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrfullparttimedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbofullparttime","cilbofullparttime",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","cilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierchaindesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchychaindesc","cilbohierarchychaindesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobcd3", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobcode","cilbojobcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassification", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbojobclassification","cilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobclassification","hcilbojobclassification",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobdesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdescription","cilbojobdescription",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobfamilydesc", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobfamilydesc","cilbojobfamilydesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjoblevelshdesc2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobleveldesc","cilbojobleveldesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbojobdesc","cilbojobdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrjobtitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprjob","cilbosuprjob",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckreqm", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedicalcheckrequirements","cilbomedicalcheckrequirements",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmedcheckrequired", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomedchkrequired","cilbomedchkrequired",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrmobilechk", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbomobility","cilbomobility",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrnotes", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocomments","cilbocomments",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprposition","cilbosuprposition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrpositiontitle2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbopositiondesc","cilbopositiondesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposncode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposncode","hdnposncode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrposnid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnposnctrlid","hdnposnctrlid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrquickcodedesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombounit","cilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrreasonassgnchangecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboregulatoryregion","hcilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrregregiondesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboregulatoryregion","cilboregulatoryregion",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourly", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbosalariedhourly","cilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsalariedhourlycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosalariedhourly","hcilbosalariedhourly",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrshours", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohrs","cilbohrs","THREEDOTTW");
+ objSvcExecuter.SetServiceDataSource("hrsiccode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosiccode","cilbosiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsiccodecontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbolabelsiccode","cilbolabelsiccode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrstdhourscode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombounit","hcilbocombounit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisor2", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprcode","cilbosuprcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbosuprname","cilbosuprname",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimeofjoin", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeofjoining","cilbotimeofjoining",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtipped", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotipped","cilbotipped",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliation", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","cilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkerscompcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkerscompcode","cilboworkerscompcode",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkexperience", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkexp","cilboworkexp",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingcondition", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkingcondition","cilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkingconditioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkingcondition","hcilboworkingcondition",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_ueuws") 
+ {
+ sServiceprogId = "empincprimtlemp";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ueuws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrbusinessunitdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbobusinessunit","cilbobusinessunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrdateformat", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbodateformat","cilbodateformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetcode", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombogradeset","hcilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradesetshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombogradeset","cilbocombogradeset",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchycd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbohierarchyshortdesc","hcilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhierarchyshdesc", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbohierarchyshortdesc","cilbohierarchyshortdesc",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbotimeformat","cilbotimeformat",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworklocnlgdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboworkplace","cilboworkplace",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrworkplacecd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboworkplace","hcilboworkplace",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_ugsws") 
+ {
+ sServiceprogId = "empincprimtget5";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ugsws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgradeshdesc2", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbocombograde","cilbocombograde",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "ei_epra_srv_uuaws") 
+ {
+ sServiceprogId = "empincprimtunon";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_uuaws", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbogroup","cilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrgroupcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbogroup","hcilbogroup",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrouinstance1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboemploymentunit","hcilboemploymentunit",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliation", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilbounionaffl","cilbounionaffl",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrunionaffiliationcd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbounionaffl","hcilbounionaffl",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+// The four help services have the shape of empinprimmoprmas1a's help branches.
+if(sServiceName.ToLower() == "empincprimhdept_ser") 
+ {
+ sServiceprogId = "empincprimhdept";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhdept_ser", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("empincprimhdept_sseg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "empincprimhhie1_ser") 
+ {
+ sServiceprogId = "empincprimhhie1";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhhie1_ser", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("empincprimhhie1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "empincprimhjob_ser") 
+ {
+ sServiceprogId = "empincprimhjob";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhjob_ser", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("empincprimhjob_sseg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+if(sServiceName.ToLower() == "empincprimhpos1_ser") 
+ {
+ sServiceprogId = "empincprimhpos1";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhpos1_ser", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("empincprimhpos1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
+ objSvcExecuter.SetServiceDataSource("hrhdnouid", FlowAttribute.Segment_Cold,  "empinprimmoprmas1m","hdnorgunitid","hdnorgunitid",string.Empty);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+// The job view link task renders no field of its own, so hsg carries no binding here.
+if(sServiceName.ToLower() == "empincprimljove_ser") 
+ {
+ sServiceprogId = "empincprimljove";
+ objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimljove_ser", "empincrtprim", "empinprimmoprmas1m");
+ objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("itk_date_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_01","itk_date_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_date_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_date_02","itk_date_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_01","itk_datetime_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_datetime_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_datetime_02","itk_datetime_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_longtext_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_longtext_01","itk_longtext_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_numeric_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_01","itk_numeric_01","ITKPR_1");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_02","itk_numeric_02","ITKPR_2");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_03","itk_numeric_03","ITKPR_3");
+ objSvcExecuter.SetServiceDataSource("itk_numeric_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_numeric_04","itk_numeric_04","ITKPR_4");
+ objSvcExecuter.SetServiceDataSource("itk_text_01", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_01","itk_text_01",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_02", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_02","itk_text_02",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_03", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_03","itk_text_03",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_04", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_04","itk_text_04",string.Empty);
+ objSvcExecuter.SetServiceDataSource("itk_text_05", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","itk_text_05","itk_text_05",string.Empty);
+ objSvcExecuter.SetSegmentContext("plf_state_segment", "1", false, FlowAttribute.Segment_Hot, false);
+ objSvcExecuter.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","hdnhdnrt_stcontrol","hdnhdnrt_stcontrol",string.Empty);
+ bResult = objSvcExecuter.ExecuteService();
+ sMTD = objSvcExecuter.GetLastOutMTD();
+ if(bResult)
+ {
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ }
+ return bResult;
+ }
+ throw new Exception("Invalid Service");
+ }
+ catch(Exception exp)
+ {
+ FillMessageObject("empinprimmoprmas1m : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exp.Message);
+ throw new Exception(exp.Message, exp);
+ }
+ } 
+}
+}
