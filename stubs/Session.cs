@@ -22,6 +22,8 @@ namespace Norvano.VW.RT.Web.Core
         public readonly List<string> Messages = new List<string>();
         /// <summary>Navigation keys the host denies.</summary>
         public readonly HashSet<string> DeniedNavigation = new HashSet<string>();
+        /// <summary>The last screen of this activity that a task launched, for the host to open.</summary>
+        public string Launched;
 
         private SessionManager(IActivityEx oActivity, string sActivityCode)
         {
@@ -66,7 +68,10 @@ namespace Norvano.VW.RT.Web.Core
         public string LaunchScreenObject(string sDestActivity, string sDestILBO, string sSrcActivity, string sSrcILBO, string sControlID)
         {
             if (sDestActivity == ActivityCode)
+            {
+                Launched = sDestILBO;
                 return GetILBO(sDestILBO).GetDisplayURL(string.Empty);
+            }
             return sDestActivity + "_" + sDestILBO + ".htm";
         }
 

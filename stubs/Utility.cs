@@ -17,15 +17,15 @@ namespace Plf.Ui.Norvano.Utility
             m_oStates[sILBO + "/" + sTask.ToLower()] = sState;
         }
 
-        /// <summary>Appends the remembered state to the task's XML; the screen's own is its init state.</summary>
+        /// <summary>Appends a remembered state to the task's XML; the screen's own is its init state.</summary>
         public void UpdateTaskDataState(string sILBO, string sTab, string sTask, string sUser, ref XmlNode nodeScreenInfo)
         {
-            object oState = m_oStates[sILBO + "/" + (sTask.Length == 0 ? "tskstdscreeninit" : sTask.ToLower())];
-            if (oState == null)
+            string sState = (string)m_oStates[sILBO + "/" + (sTask.Length == 0 ? "tskstdscreeninit" : sTask.ToLower())];
+            if (string.IsNullOrEmpty(sState))
                 return;
             XmlElement oNode = nodeScreenInfo.OwnerDocument.CreateElement("state");
             oNode.SetAttribute("t", sTask);
-            oNode.InnerText = (string)oState;
+            oNode.InnerText = sState;
             nodeScreenInfo.AppendChild(oNode);
         }
 
