@@ -398,6 +398,10 @@ namespace empincrtprim
 
                     m_conhdnclusterheadingjobattributes.RenderAsXML(RenderType.All,commonState);
 
+                    m_conhdnclusterheadingorgnattributes.RenderAsXML(RenderType.All,commonState);
+
+                    m_conhdnclusterheadingreportingto.RenderAsXML(RenderType.All,commonState);
+
                     m_conhdnempngou.RenderAsXML(RenderType.All,commonState);
 
                     m_conhdnguid.RenderAsXML(RenderType.All,commonState);

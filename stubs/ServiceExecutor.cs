@@ -22,6 +22,8 @@ namespace Norvano.VW.RT.Web.Core
         /// <summary>Single values and rows of each data item.</summary>
         public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
         public readonly Dictionary<string, List<string>> Rows = new Dictionary<string, List<string>>();
+        /// <summary>Services the server refuses, with the message it gives: they fail and change nothing.</summary>
+        public readonly Dictionary<string, string> Refusals = new Dictionary<string, string>();
 
         public ServiceExecutor(SessionManager oManager)
         {
@@ -67,6 +69,9 @@ namespace Norvano.VW.RT.Web.Core
             StringBuilder oOut = new StringBuilder("<mtd s=\"" + m_sService + "\">");
             try
             {
+                string sRefusal;
+                if (Refusals.TryGetValue(m_sService, out sRefusal))
+                    throw new Exception(sRefusal);
                 IILBO oILBO = m_oManager.GetILBO(m_sILBO);
                 // An empty control sends nothing, so it does not wipe what the server holds.
                 foreach (Binding oBinding in m_oBindings.FindAll(oB => oB.Flow != FlowAttribute.OUTPUT))
