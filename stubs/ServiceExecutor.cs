@@ -22,6 +22,8 @@ namespace Norvano.VW.RT.Web.Core
         /// <summary>Single values and rows of each data item.</summary>
         public readonly Dictionary<string, string> Values = new Dictionary<string, string>();
         public readonly Dictionary<string, List<string>> Rows = new Dictionary<string, List<string>>();
+        /// <summary>Services the server refuses, with the message it gives.</summary>
+        public readonly Dictionary<string, string> Refused = new Dictionary<string, string>();
 
         public ServiceExecutor(SessionManager oManager)
         {
@@ -61,12 +63,14 @@ namespace Norvano.VW.RT.Web.Core
             m_oBindings.Add(new Binding { Item = sDataItem, Flow = eFlow, ControlID = sControlID, View = sViewName, Multi = m_bMulti });
         }
 
-        /// <summary>Runs the service; a binding the screen lacks fails it with a message.</summary>
+        /// <summary>Runs the service; a refused service or a binding the screen lacks fails it with a message.</summary>
         public bool ExecuteService()
         {
             StringBuilder oOut = new StringBuilder("<mtd s=\"" + m_sService + "\">");
             try
             {
+                if (Refused.ContainsKey(m_sService))
+                    throw new Exception(Refused[m_sService]);
                 IILBO oILBO = m_oManager.GetILBO(m_sILBO);
                 // An empty control sends nothing, so it does not wipe what the server holds.
                 foreach (Binding oBinding in m_oBindings.FindAll(oB => oB.Flow != FlowAttribute.OUTPUT))

@@ -136,6 +136,13 @@ namespace Norvano.VW.RT.Web.Core
             return true;
         }
 
+        /// <summary>The value a link holds for a screen (of any activity) until it is handed over.</summary>
+        public string HeldFor(string sILBO, string sDataItem)
+        {
+            Held oHeld = m_oHeld.FindLast(oH => oH.ILBO == sILBO && oH.Item == sDataItem);
+            return oHeld == null ? null : oHeld.Value;
+        }
+
         /// <summary>Hands every value held for the screen to it, once.</summary>
         public void Transfer(TransferDirection eDirection, string sActivity, string sILBO)
         {
