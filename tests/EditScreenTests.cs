@@ -15,7 +15,7 @@ public class EditScreenTests
     public void OpensWithTheEmployeeFromTheSearch(string sControl, string sView, string sValue, string sTask)
     {
         Runtime oRun = new Runtime("employeecode=E1|E2", "hrdoj1=01/02/2020|15/06/2021", "hrcomname=Acme Corp",
-            "hrempunit=Head Office|Plant", "hrdoj=15/06/2021", "hrempngouid=100");
+            "hrempunit=Head Office|Plant", "hrdoj=15/06/2021", "hrempngouid=100", "hrmodificationoption=Correction|Transfer");
         oRun.Open(S);
         Assert.True(oRun.Task(S, "empincprimtmult"));
         oRun.Post(S, sControl, sView, sValue);
@@ -27,6 +27,7 @@ public class EditScreenTests
         Assert.Equal("15/06/2021", Runtime.Value(oXml, "cilbodateofjoining", "cilbodateofjoining"));
         Assert.Equal("Plant", Runtime.Value(oXml, "cilboemploymentunit", "cilboemploymentunit", 2));
         Assert.Equal("100", Runtime.Value(oXml, "hdnempngou", "hdnempngou"));
+        Assert.Equal("Transfer", Runtime.Value(oXml, "cilbomodificationoption", "cilbomodificationoption", 2));
     }
 
     // M2: each detail task's service fills a field the opened screen left empty.
@@ -49,20 +50,32 @@ public class EditScreenTests
         Assert.Equal("Given " + sItem, Runtime.Value(oRun.TaskXml, sControl, sControl));
     }
 
-    // M3: save numbers the assignment; next and previous bring back what was saved; delete keeps its state.
+    // M3: save numbers the assignment; after a release and a reopen from the search, next and
+    // previous bring back what was saved; delete keeps its state.
     [Fact]
     public void SavesStepsAndDeletes()
     {
-        Runtime oRun = new Runtime("hrassgnno=A-1", "hdnrt_stcontrol=S1");
+        Runtime oRun = new Runtime("hrassgnno=A-1", "hdnrt_stcontrol=S1", "employeecode=E1");
         oRun.Open(M);
-        oRun.Post(M, "cilbocomments", "cilbocomments", "Moved");
+        string[][] oSaved = { new[] { "cilbocomments", "cilbocomments", "Moved" },
+            new[] { "cilbomodificationoption", "hcilbomodificationoption", "TR" },
+            new[] { "cilbonewefffrmdate", "cilbonewefffrmdate", "01/04/2024" },
+            new[] { "cilboreasonchangeinassgn", "hcilboreasonchangeinassgn", "PR" } };
+        foreach (string[] oField in oSaved)
+            oRun.Post(M, oField[0], oField[1], oField[2]);
         Assert.True(oRun.Task(M, "empincprimspri1"));
         Assert.Equal("A-1", Runtime.Value(oRun.TaskXml, "cilboassgnno", "cilboassgnno"));
+        oRun.Activity.DisposeILBO(M);
+        oRun.Open(S);
+        Assert.True(oRun.Task(S, "empincprimtmult"));
+        oRun.Post(S, "cilboemployeecode", "cilboemployeecode", "E1");
+        Assert.True(oRun.Task(S, "empincprimledp2"));
+        Assert.Null(Runtime.Value(oRun.Open(M), "cilbocomments", "cilbocomments"));
         foreach (string sTask in new[] { "empincprimtnext", "empincprimtprev" })
         {
-            oRun.Post(M, "cilbocomments", "cilbocomments", "");
             Assert.True(oRun.Task(M, sTask));
-            Assert.Equal("Moved", Runtime.Value(oRun.TaskXml, "cilbocomments", "cilbocomments"));
+            foreach (string[] oField in oSaved)
+                Assert.Equal(oField[2], Runtime.Value(oRun.TaskXml, oField[0], oField[1]));
         }
         Assert.True(oRun.Task(M, "empincprimtdel1"));
         Assert.Equal("S1", oRun.TaskXml.SelectSingleNode("state[@t='empincprimtdel1']").InnerText);
@@ -92,12 +105,13 @@ public class EditScreenTests
     [Fact]
     public void LinksReturnTheirAddresses()
     {
-        Runtime oRun = new Runtime();
+        Runtime oRun = new Runtime("csouinstance=OU5");
         oRun.Open(M);
         Assert.True(oRun.Task(M, "empincprimleoemed"));
         Assert.Equal("perinreceoem_perineoemmmemoldem.htm", oRun.Target);
         Assert.True(oRun.Task(M, "empincprimljove"));
         Assert.Equal("utstrvewvjob_utstrvjobmoviewjob.htm", oRun.Target);
+        Assert.Equal("OU5", oRun.Session.Broker.HeldFor("utstrvjobmoviewjob", "csou"));
         Assert.True(oRun.Task(M, "empincprimrecempred"));
         Assert.Equal("empinrecempr_empinemprmmempprob.htm", oRun.Target);
         Assert.True(oRun.Task(M, "empincprimrecmasted"));
