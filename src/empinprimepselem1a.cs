@@ -1113,7 +1113,7 @@ namespace empincrtprim
 						// A help task type is recorded only once, the first time this screen is
 						// built as a child after a HELP task. Later builds keep the stored value.
 						if (((string)oContext.GetContextValue("SCT_LASTTASK_TYPE")=="HELP") && 
-							(GetContextValue("ICT_PARENTILBO") != null) && (oContext.GetContextValue("ICT_HELPTASK_TYPE") == null))
+							(GetContextValue("ICT_PARENTILBO") != null) && (GetContextValue("ICT_HELPTASK_TYPE") == null))
 						{
 							SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE"));
 						}

@@ -48,7 +48,7 @@ namespace empincrtprim
                     // A help task is recognised only on the first render: the session's last task
                     // type must be "HELP", the screen must have a parent ILBO, and no help type
                     // may be recorded yet. After that the ILBO-level value decides.
-                    if ((string)Context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && Context.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                    if ((string)Context.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
                     {
                         SetContextValue("ICT_HELPTASK_TYPE", Context.GetContextValue("SCT_LASTTASK_TYPE"));
                     }

@@ -58,7 +58,7 @@ namespace empincrtprim
                     // needed. The ILBO must have a parent, the last session task must be HELP, and
                     // no help type can be set on this ILBO yet. Later loads keep the value already
                     // stored here.
-                    if (((string)ctxt.GetContextValue("SCT_LASTTASK_TYPE")) == "HELP" && this.GetContextValue("ICT_PARENTILBO") != null && (String)ctxt.GetContextValue("ICT_HELPTASK_TYPE") == null)
+                    if (((string)ctxt.GetContextValue("SCT_LASTTASK_TYPE")) == "HELP" && this.GetContextValue("ICT_PARENTILBO") != null && (String)this.GetContextValue("ICT_HELPTASK_TYPE") == null)
                     {
                         this.SetContextValue("ICT_HELPTASK_TYPE", ctxt.GetContextValue("SCT_LASTTASK_TYPE"));
                     }

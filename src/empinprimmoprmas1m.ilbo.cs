@@ -41,7 +41,7 @@ namespace empincrtprim
 				// The help task type is taken from the session's last task only when this screen
 				// has a parent and has no help type of its own yet, so a value set on an earlier
 				// call is kept.
-				if ((string)IContextTemp.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && IContextTemp.GetContextValue("ICT_HELPTASK_TYPE") == null)
+				if ((string)IContextTemp.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
 				{
 					SetContextValue("ICT_HELPTASK_TYPE", IContextTemp.GetContextValue("SCT_LASTTASK_TYPE"));
 				}

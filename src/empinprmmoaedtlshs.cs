@@ -1239,7 +1239,7 @@ namespace empincrtprim
                 {
                     case "" :
                         xmlIIElement.SetAttribute( "at", (string)GetContextValue("ICT_ACTIVE_TAB"));
-                        if(((String)oContext.GetContextValue("SCT_LASTTASK_TYPE")== "HELP")&&(GetContextValue("ICT_PARENTILBO") != null) && (oContext.GetContextValue("ICT_HELPTASK_TYPE")== null))
+                        if(((String)oContext.GetContextValue("SCT_LASTTASK_TYPE")== "HELP")&&(GetContextValue("ICT_PARENTILBO") != null) && (GetContextValue("ICT_HELPTASK_TYPE")== null))
                         {
                             SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE"));
                         }

@@ -108,11 +108,14 @@ public class CreateScreenTests
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, "csouinstance=OU7");
+        oRun.Activity.GetILBO(Create).SetContextValue("ICT_PARENTILBO", Search);
         Assert.True(oRun.Task(Create, sTask));
         Assert.Equal(sTarget, oRun.Target);
         Assert.Contains(sReturn, oRun.Session.Broker.Returns);
         Assert.Equal(sCsou, ControlValue(oRun, "txtcsou"));
         Assert.NotNull(oRun.TaskXml.SelectSingleNode("//c[@n='" + sReturn.Split(' ')[2].Split('.')[0] + "']"));
+        // Reloaded after its own lookup, the screen keeps the not-help mode it was opened in.
+        Assert.Equal("NOTHELP", oRun.Open(Create).SelectSingleNode("//ii/@ttype").Value);
     }
 
     [Theory]

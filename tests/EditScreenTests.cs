@@ -86,6 +86,7 @@ public class EditScreenTests
     public void HelpLookupsRunTheirServiceAndLaunch()
     {
         Runtime oRun = new Runtime("csouinstance=OU9");
+        oRun.Activity.GetILBO(M).SetContextValue("ICT_PARENTILBO", S);
         oRun.Open(M);
         Assert.True(oRun.Task(M, "empincprimhdept"));
         Assert.Equal("OU9", oRun.Activity.GetILBO(M).GetControl("txtcsou").GetControlValue("txtcsou", 0));
@@ -99,6 +100,8 @@ public class EditScreenTests
         Assert.True(oRun.Task(M, "empincprimhsupe"));
         Assert.Equal("empinhpempl_empinempothlpem1.htm", oRun.Target);
         Assert.Contains("1334 mlemployeecode cilbosuprcode.cilbosuprcode", oRun.Session.Broker.Returns);
+        // Reloaded after its own lookups, the screen keeps the not-help mode it was opened in.
+        Assert.Equal("NOTHELP", oRun.Open(M).SelectSingleNode("//ii/@ttype").Value);
     }
 
     // M5: the links to other activities return their addresses.
