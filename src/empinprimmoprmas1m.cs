@@ -1,306 +1,229 @@
-namespace empincrtprim
+using System;
+namespace empincrtprim 
 {
-	using System;
-	using Norvano.VW.RT.Web.Core;
-	using Norvano.VW.RT.Web.Controls;
-
-	internal partial class empinprimmoprmas1m : IILBO, IContext
-	{
+    using System.Collections;
+    using Norvano.VW.RT.Web.Controls;
+    using Norvano.VW.RT.Web.Core;
+    
+    [ Serializable ]
+    internal partial class empinprimmoprmas1m : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext
+    {
+		
 		/// <summary>
-		/// Gives each control field its identity string and control kind, then sets the checkbox
-		/// state values. ResetControls calls it again after clearing, so each call has to leave the
-		/// same result no matter how often it runs.
+		/// Built per instance in the constructor and never cleared here; only ctrlState and oDlink
+		/// are released by Clear.
 		/// </summary>
-		private void InitializeControls()
-		{
-			try
-			{
-				this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", ControlType.Text);
-				// The identity string is written out per control, not derived from the field name.
-				// For example, m_contxtreportid registers as "reportid" but m_contxtcsou as
-				// "txtcsou". Renaming a field leaves its identity unchanged, and changing a string
-				// changes the identity.
-				this.m_contxtreportid.SetIdentity("reportid", ControlType.Text);
-				this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", ControlType.Text);
-				this.m_contxtreportpath.SetIdentity("reportpath", ControlType.Text);
-				this.m_concilboassgnno.SetIdentity("cilboassgnno", ControlType.ReadOnly);
-				this.m_concilboassignmenttype.SetIdentity("cilboassignmenttype", ControlType.Predefine);
-				this.m_concilboauthstatus.SetIdentity("cilboauthstatus", ControlType.ReadOnly);
-				this.m_concilboautpystmappvalid.SetIdentity("cilboautpystmappvalid", ControlType.ReadOnly);
-				this.m_concilbobusinessunit.SetIdentity("cilbobusinessunit", ControlType.Predefine);
-				this.m_concilbocombograde.SetIdentity("cilbocombograde", ControlType.Predefine);
-				this.m_concilbocombogradeset.SetIdentity("cilbocombogradeset", ControlType.Predefine);
-				this.m_concilbocombounit.SetIdentity("cilbocombounit", ControlType.Predefine);
-				this.m_concilbocomments.SetIdentity("cilbocomments", ControlType.Text);
-				this.m_concilbocostcentercode.SetIdentity("cilbocostcentercode", ControlType.ReadOnly);
-				this.m_concilbocostcenterdesc.SetIdentity("cilbocostcenterdesc", ControlType.ReadOnly);
-				this.m_concilbodateformat.SetIdentity("cilbodateformat", ControlType.ReadOnly);
-				this.m_concilbodateofjoining.SetIdentity("cilbodateofjoining", ControlType.ReadOnly);
-				this.m_concilbodepartmentcode.SetIdentity("cilbodepartmentcode", ControlType.Text);
-				this.m_concilbodepartmentdesc.SetIdentity("cilbodepartmentdesc", ControlType.ReadOnly);
-				this.m_concilbodescription.SetIdentity("cilbodescription", ControlType.Text);
-				this.m_concilbodivision.SetIdentity("cilbodivision", ControlType.ReadOnly);
-				this.m_concilboeeoclass.SetIdentity("cilboeeoclass", ControlType.Predefine);
-				this.m_concilboefffromdate.SetIdentity("cilboefffromdate", ControlType.ReadOnly);
-				this.m_concilboefffromtime.SetIdentity("cilboefffromtime", ControlType.ReadOnly);
-				this.m_concilboefftodate.SetIdentity("cilboefftodate", ControlType.ReadOnly);
-				this.m_concilboefftotime.SetIdentity("cilboefftotime", ControlType.ReadOnly);
-				this.m_concilboempcode.SetIdentity("cilboempcode", ControlType.ReadOnly);
-				this.m_concilboemployeeasset.SetIdentity("cilboemployeeasset", ControlType.ReadOnly);
-				this.m_concilboemployeestatus.SetIdentity("cilboemployeestatus", ControlType.ReadOnly);
-				this.m_concilboemploymentunit.SetIdentity("cilboemploymentunit", ControlType.Predefine);
-				this.m_concilboempname.SetIdentity("cilboempname", ControlType.ReadOnly);
-				this.m_concilboflsa.SetIdentity("cilboflsa", ControlType.Predefine);
-				this.m_concilbofte.SetIdentity("cilbofte", ControlType.Text);
-				this.m_concilbofullparttime.SetIdentity("cilbofullparttime", ControlType.Predefine);
-				this.m_concilbogrdpysetmapgt.SetIdentity("cilbogrdpysetmapgt", ControlType.ReadOnly);
-				this.m_concilbogroup.SetIdentity("cilbogroup", ControlType.Predefine);
-				this.m_concilbohierarchychain.SetIdentity("cilbohierarchychain", ControlType.Text);
-				this.m_concilbohierarchychaindesc.SetIdentity("cilbohierarchychaindesc", ControlType.ReadOnly);
-				this.m_concilbohierarchyshortdesc.SetIdentity("cilbohierarchyshortdesc", ControlType.Predefine);
-				this.m_concilbohistorygt.SetIdentity("cilbohistorygt", ControlType.ReadOnly);
-				this.m_concilbohrs.SetIdentity("cilbohrs", ControlType.Text);
-				this.m_concilbojobclassification.SetIdentity("cilbojobclassification", ControlType.Predefine);
-				this.m_concilbojobcode.SetIdentity("cilbojobcode", ControlType.Text);
-				this.m_concilbojobdesc.SetIdentity("cilbojobdesc", ControlType.ReadOnly);
-				this.m_concilbojobdescription.SetIdentity("cilbojobdescription", ControlType.ReadOnly);
-				this.m_concilbojobfamilydesc.SetIdentity("cilbojobfamilydesc", ControlType.ReadOnly);
-				this.m_concilbojobleveldesc.SetIdentity("cilbojobleveldesc", ControlType.ReadOnly);
-				this.m_concilbolabelflsa.SetIdentity("cilbolabelflsa", ControlType.ReadOnly);
-				this.m_concilbolabelsiccode.SetIdentity("cilbolabelsiccode", ControlType.ReadOnly);
-				this.m_concilbomarkfordeletion.SetIdentity("cilbomarkfordeletion", ControlType.Check);
-				this.m_concilbomedchkrequired.SetIdentity("cilbomedchkrequired", ControlType.Check);
-				this.m_concilbomedicalcheckrequirements.SetIdentity("cilbomedicalcheckrequirements", ControlType.Text);
-				this.m_concilbomobility.SetIdentity("cilbomobility", ControlType.Check);
-				this.m_concilbomodificationoption.SetIdentity("cilbomodificationoption", ControlType.Predefine);
-				this.m_concilbonewefffrmdate.SetIdentity("cilbonewefffrmdate", ControlType.Text);
-				this.m_concilbonewefffromtime.SetIdentity("cilbonewefffromtime", ControlType.ReadOnly);
-				this.m_concilbopositioncode2.SetIdentity("cilbopositioncode2", ControlType.Text);
-				this.m_concilbopositiondesc.SetIdentity("cilbopositiondesc", ControlType.ReadOnly);
-				this.m_concilboprobationexcep.SetIdentity("cilboprobationexcep", ControlType.ReadOnly);
-				this.m_concilboreasonchangeinassgn.SetIdentity("cilboreasonchangeinassgn", ControlType.Predefine);
-				this.m_concilborecruitedfor.SetIdentity("cilborecruitedfor", ControlType.ReadOnly);
-				this.m_concilboregulatoryregion.SetIdentity("cilboregulatoryregion", ControlType.Predefine);
-				this.m_concilborejreason.SetIdentity("cilborejreason", ControlType.ReadOnly);
-				this.m_concilbosalariedhourly.SetIdentity("cilbosalariedhourly", ControlType.Predefine);
-				this.m_concilbosiccode.SetIdentity("cilbosiccode", ControlType.Text);
-				this.m_concilbosuprassgnno.SetIdentity("cilbosuprassgnno", ControlType.Text);
-				this.m_concilbosuprcode.SetIdentity("cilbosuprcode", ControlType.Text);
-				this.m_concilbosuprfunction.SetIdentity("cilbosuprfunction", ControlType.ReadOnly);
-				this.m_concilbosuprjob.SetIdentity("cilbosuprjob", ControlType.ReadOnly);
-				this.m_concilbosuprname.SetIdentity("cilbosuprname", ControlType.ReadOnly);
-				this.m_concilbosuprposition.SetIdentity("cilbosuprposition", ControlType.ReadOnly);
-				this.m_concilbotimeformat.SetIdentity("cilbotimeformat", ControlType.ReadOnly);
-				this.m_concilbotimeofjoining.SetIdentity("cilbotimeofjoining", ControlType.ReadOnly);
-				this.m_concilbotipped.SetIdentity("cilbotipped", ControlType.Check);
-				this.m_concilbounionaffl.SetIdentity("cilbounionaffl", ControlType.Predefine);
-				this.m_concilboworkerscompcode.SetIdentity("cilboworkerscompcode", ControlType.Text);
-				this.m_concilboworkexp.SetIdentity("cilboworkexp", ControlType.Text);
-				this.m_concilboworkexpunits.SetIdentity("cilboworkexpunits", ControlType.Predefine);
-				this.m_concilboworkingcondition.SetIdentity("cilboworkingcondition", ControlType.Predefine);
-				this.m_concilboworkplace.SetIdentity("cilboworkplace", ControlType.Predefine);
-				// The hdn controls are registered with the same ControlType.Text as visible text
-				// fields. Nothing in this call marks them as hidden.
-				this.m_conhdnbenefitrelatedinfo.SetIdentity("hdnbenefitrelatedinfo", ControlType.Text);
-				this.m_conhdnclusterheadhierarchypoint.SetIdentity("hdnclusterheadhierarchypoint", ControlType.Text);
-				this.m_conhdnclusterheadjobattributes.SetIdentity("hdnclusterheadjobattributes", ControlType.Text);
-				this.m_conhdnclustheadorgnattrib.SetIdentity("hdnclustheadorgnattrib", ControlType.Text);
-				this.m_conhdnempngou.SetIdentity("hdnempngou", ControlType.Text);
-				this.m_conhdnguid.SetIdentity("hdnguid", ControlType.Text);
-				this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", ControlType.Text);
-				this.m_conhdnhierchycode.SetIdentity("hdnhierchycode", ControlType.Text);
-				this.m_conhdnhierchyshortdesc.SetIdentity("hdnhierchyshortdesc", ControlType.Text);
-				this.m_conhdnlaunchcontext.SetIdentity("hdnlaunchcontext", ControlType.Text);
-				this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", ControlType.Text);
-				this.m_conhdnposncode.SetIdentity("hdnposncode", ControlType.Text);
-				this.m_conhdnposnctrlid.SetIdentity("hdnposnctrlid", ControlType.Text);
-				this.m_conhdnreportingto.SetIdentity("hdnreportingto", ControlType.Text);
-				this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", ControlType.Text);
-				this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", ControlType.Text);
-				this.m_conhdntimestamp.SetIdentity("hdntimestamp", ControlType.Text);
-				this.m_conhdnuntou.SetIdentity("hdnuntou", ControlType.Text);
-				this.m_conitk_date_01.SetIdentity("itk_date_01", ControlType.Text);
-				this.m_conitk_date_02.SetIdentity("itk_date_02", ControlType.Text);
-				this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", ControlType.Text);
-				this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", ControlType.Text);
-				// itk_longtext_01 and itk_text_01 are registered as Memo, while itk_text_02 to
-				// itk_text_05 are Text. The kind is set per control here, and the suffix in the
-				// name does not decide it.
-				this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", ControlType.Memo);
-				this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", ControlType.Text);
-				this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", ControlType.Text);
-				this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", ControlType.Text);
-				this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", ControlType.Text);
-				this.m_conitk_select_link.SetIdentity("itk_select_link", ControlType.Predefine);
-				this.m_conitk_text_01.SetIdentity("itk_text_01", ControlType.Memo);
-				this.m_conitk_text_02.SetIdentity("itk_text_02", ControlType.Text);
-				this.m_conitk_text_03.SetIdentity("itk_text_03", ControlType.Text);
-				this.m_conitk_text_04.SetIdentity("itk_text_04", ControlType.Text);
-				this.m_conitk_text_05.SetIdentity("itk_text_05", ControlType.Text);
-				this.m_contxtcsou.SetIdentity("txtcsou", ControlType.Text);
-				// Only the four Check controls get on/off values, always "1" for checked and "0"
-				// for unchecked. Any control newly registered as ControlType.Check needs its own
-				// pair of lines here, or its state has no stored value to map to.
-				this.m_concilbomarkfordeletion.SetContextValue("CCT_ON_STATE_VALUE", "1");
-				this.m_concilbomarkfordeletion.SetContextValue("CCT_OFF_STATE_VALUE", "0");
-				this.m_concilbomedchkrequired.SetContextValue("CCT_ON_STATE_VALUE", "1");
-				this.m_concilbomedchkrequired.SetContextValue("CCT_OFF_STATE_VALUE", "0");
-				this.m_concilbomobility.SetContextValue("CCT_ON_STATE_VALUE", "1");
-				this.m_concilbomobility.SetContextValue("CCT_OFF_STATE_VALUE", "0");
-				this.m_concilbotipped.SetContextValue("CCT_ON_STATE_VALUE", "1");
-				this.m_concilbotipped.SetContextValue("CCT_OFF_STATE_VALUE", "0");
-			}
-			catch(Exception ex)
-			{
-				// The failure is logged under "ILBO0001" and then rethrown as a plain Exception
-				// with the same message. The original exception stays reachable as InnerException.
-				// When this runs from ResetControls, that method's catch also logs the same
-				// message under "ILBO0002", so one failure yields two entries.
-				this.FillMessageObject("empinprimmoprmas1m" + " : " + "InitializeControls()", "ILBO0001", ex.Message);
-				throw new Exception(ex.Message, ex);
-			}
-		}
-
+		private Plf.Ui.Norvano.Utility.EzReport oReportCtrl ;
+		private  Plf.Ui.Norvano.Utility.ControlState ctrlState;
+		private Plf.Ui.Norvano.Utility.CustomURL oCustomURL;
+		private Plf.Ui.Norvano.Utility.ControlExtensions oCE;
+		private bool bCE;
+		//Control declarations
+		//RT LINK EXTEND
+		 private Plf.Ui.Norvano.Utility.DynamicLink oDlink;
+		 private bool bLink;	
 		/// <summary>
-		/// Clears every control and then registers them all again, so the screen is back to its
-		/// first-load state. The list clears the same 114 controls that InitializeControls
-		/// registers, including plfrt_glv_ctrlpublish. A control added to one list needs adding to
-		/// the other.
+		/// Every control field is created at declaration, so none is null when the constructor body
+		/// runs, even if the try block fails partway.
 		/// </summary>
-		public void ResetControls()
+		private Edit	m_conrvwrt_cctxt_component = new Edit();
+		private Edit	m_conrvwrt_cctxt_ou = new Edit();
+		private Edit	m_conrvwrt_lctxt_ou = new Edit();
+		private Edit	m_contxtreportid = new Edit();
+		private Edit	m_contxtreportparamvalue = new Edit();
+		private Edit	m_contxtreportpath = new Edit();
+		private Edit	m_concilboassgnno = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboassignmenttype = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilboauthstatus = new Edit();
+		private Edit	m_concilboautpystmappvalid = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbobusinessunit = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombograde = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombogradeset = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbocombounit = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbocomments = new Edit();
+		private Edit	m_concilbocostcentercode = new Edit();
+		private Edit	m_concilbocostcenterdesc = new Edit();
+		private Edit	m_concilbodateformat = new Edit();
+		private Edit	m_concilbodateofjoining = new Edit();
+		private Edit	m_concilbodepartmentcode = new Edit();
+		private Edit	m_concilbodepartmentdesc = new Edit();
+		private Edit	m_concilbodescription = new Edit();
+		private Edit	m_concilbodivision = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboeeoclass = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilboefffromdate = new Edit();
+		private Edit	m_concilboefffromtime = new Edit();
+		private Edit	m_concilboefftodate = new Edit();
+		private Edit	m_concilboefftotime = new Edit();
+		private Edit	m_concilboempcode = new Edit();
+		private Edit	m_concilboemployeeasset = new Edit();
+		private Edit	m_concilboemployeestatus = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboemploymentunit = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilboempname = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboflsa = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbofte = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbofullparttime = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbogrdpysetmapgt = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbogroup = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbohierarchychain = new Edit();
+		private Edit	m_concilbohierarchychaindesc = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbohierarchyshortdesc = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbohistorygt = new Edit();
+		private Edit	m_concilbohrs = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbojobclassification = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbojobcode = new Edit();
+		private Edit	m_concilbojobdesc = new Edit();
+		private Edit	m_concilbojobdescription = new Edit();
+		private Edit	m_concilbojobfamilydesc = new Edit();
+		private Edit	m_concilbojobleveldesc = new Edit();
+		private Edit	m_concilbolabelflsa = new Edit();
+		private Edit	m_concilbolabelsiccode = new Edit();
+		private Check	m_concilbomarkfordeletion = new Check();
+		private Check	m_concilbomedchkrequired = new Check();
+		private Edit	m_concilbomedicalcheckrequirements = new Edit();
+		private Check	m_concilbomobility = new Check();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbomodificationoption = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbonewefffrmdate = new Edit();
+		private Edit	m_concilbonewefffromtime = new Edit();
+		private Edit	m_concilbopositioncode2 = new Edit();
+		private Edit	m_concilbopositiondesc = new Edit();
+		private Edit	m_concilboprobationexcep = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboreasonchangeinassgn = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilborecruitedfor = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboregulatoryregion = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilborejreason = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbosalariedhourly = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilbosiccode = new Edit();
+		private Edit	m_concilbosuprassgnno = new Edit();
+		private Edit	m_concilbosuprcode = new Edit();
+		private Edit	m_concilbosuprfunction = new Edit();
+		private Edit	m_concilbosuprjob = new Edit();
+		private Edit	m_concilbosuprname = new Edit();
+		private Edit	m_concilbosuprposition = new Edit();
+		private Edit	m_concilbotimeformat = new Edit();
+		private Edit	m_concilbotimeofjoining = new Edit();
+		private Check	m_concilbotipped = new Check();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilbounionaffl = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_concilboworkerscompcode = new Edit();
+		private Edit	m_concilboworkexp = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkexpunits = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkingcondition = new Norvano.VW.RT.Web.Controls.Combo();
+		private Norvano.VW.RT.Web.Controls.Combo	m_concilboworkplace = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_conhdnbenefitrelatedinfo = new Edit();
+		private Edit	m_conhdnclusterheadhierarchypoint = new Edit();
+		private Edit	m_conhdnclusterheadjobattributes = new Edit();
+		private Edit	m_conhdnclustheadorgnattrib = new Edit();
+		private Edit	m_conhdnempngou = new Edit();
+		private Edit	m_conhdnguid = new Edit();
+		private Edit	m_conhdnhdnrt_stcontrol = new Edit();
+		private Edit	m_conhdnhierchycode = new Edit();
+		private Edit	m_conhdnhierchyshortdesc = new Edit();
+		private Edit	m_conhdnlaunchcontext = new Edit();
+		private Edit	m_conhdnorgunitid = new Edit();
+		private Edit	m_conhdnposncode = new Edit();
+		private Edit	m_conhdnposnctrlid = new Edit();
+		private Edit	m_conhdnreportingto = new Edit();
+		private Edit	m_conhdntextcontrol1 = new Edit();
+		private Edit	m_conhdntextcontrol2 = new Edit();
+		private Edit	m_conhdntimestamp = new Edit();
+		private Edit	m_conhdnuntou = new Edit();
+		private Edit	m_conitk_date_01 = new Edit();
+		private Edit	m_conitk_date_02 = new Edit();
+		private Edit	m_conitk_datetime_01 = new Edit();
+		private Edit	m_conitk_datetime_02 = new Edit();
+		private Edit	m_conitk_longtext_01 = new Edit();
+		private Edit	m_conitk_numeric_01 = new Edit();
+		private Edit	m_conitk_numeric_02 = new Edit();
+		private Edit	m_conitk_numeric_03 = new Edit();
+		private Edit	m_conitk_numeric_04 = new Edit();
+		private Norvano.VW.RT.Web.Controls.Combo	m_conitk_select_link = new Norvano.VW.RT.Web.Controls.Combo();
+		private Edit	m_conitk_text_01 = new Edit();
+		private Edit	m_conitk_text_02 = new Edit();
+		private Edit	m_conitk_text_03 = new Edit();
+		private Edit	m_conitk_text_04 = new Edit();
+		private Edit	m_conitk_text_05 = new Edit();
+		private Edit	m_contxtcsou = new Edit();
+		
+		
+		/// <summary>
+		/// Backing store for the context values set through SetContextValue; as a Hashtable,
+		/// setting a key again replaces its earlier value.
+		/// </summary>
+		System.Collections.Hashtable htContextItems = new System.Collections.Hashtable(); 
+		private Edit 		plfrt_glv_ctrlpublish= new Edit();
+        /// <summary>
+        /// Created at declaration like the control fields, so it exists before the constructor body
+        /// runs and is not released by Clear.
+        /// </summary>
+        private Plf.Ui.Norvano.Utility.DataDrivenTask oDDTask = new Plf.Ui.Norvano.Utility.DataDrivenTask();
+		//constructor
+		public empinprimmoprmas1m()
 		{
-			try
-			{
-				// If any Clear throws, the controls after it keep their values and
-				// InitializeControls is not reached. The exception then goes through the catch
-				// below.
-				this.m_contxtreportid.Clear();
-				this.m_contxtreportparamvalue.Clear();
-				this.m_contxtreportpath.Clear();
-				this.m_concilboassgnno.Clear();
-				this.m_concilboassignmenttype.Clear();
-				this.m_concilboauthstatus.Clear();
-				this.m_concilboautpystmappvalid.Clear();
-				this.m_concilbobusinessunit.Clear();
-				this.m_concilbocombograde.Clear();
-				this.m_concilbocombogradeset.Clear();
-				this.m_concilbocombounit.Clear();
-				this.m_concilbocomments.Clear();
-				this.m_concilbocostcentercode.Clear();
-				this.m_concilbocostcenterdesc.Clear();
-				this.m_concilbodateformat.Clear();
-				this.m_concilbodateofjoining.Clear();
-				this.m_concilbodepartmentcode.Clear();
-				this.m_concilbodepartmentdesc.Clear();
-				this.m_concilbodescription.Clear();
-				this.m_concilbodivision.Clear();
-				this.m_concilboeeoclass.Clear();
-				this.m_concilboefffromdate.Clear();
-				this.m_concilboefffromtime.Clear();
-				this.m_concilboefftodate.Clear();
-				this.m_concilboefftotime.Clear();
-				this.m_concilboempcode.Clear();
-				this.m_concilboemployeeasset.Clear();
-				this.m_concilboemployeestatus.Clear();
-				this.m_concilboemploymentunit.Clear();
-				this.m_concilboempname.Clear();
-				this.m_concilboflsa.Clear();
-				this.m_concilbofte.Clear();
-				this.m_concilbofullparttime.Clear();
-				this.m_concilbogrdpysetmapgt.Clear();
-				this.m_concilbogroup.Clear();
-				this.m_concilbohierarchychain.Clear();
-				this.m_concilbohierarchychaindesc.Clear();
-				this.m_concilbohierarchyshortdesc.Clear();
-				this.m_concilbohistorygt.Clear();
-				this.m_concilbohrs.Clear();
-				this.m_concilbojobclassification.Clear();
-				this.m_concilbojobcode.Clear();
-				this.m_concilbojobdesc.Clear();
-				this.m_concilbojobdescription.Clear();
-				this.m_concilbojobfamilydesc.Clear();
-				this.m_concilbojobleveldesc.Clear();
-				this.m_concilbolabelflsa.Clear();
-				this.m_concilbolabelsiccode.Clear();
-				this.m_concilbomarkfordeletion.Clear();
-				this.m_concilbomedchkrequired.Clear();
-				this.m_concilbomedicalcheckrequirements.Clear();
-				this.m_concilbomobility.Clear();
-				this.m_concilbomodificationoption.Clear();
-				this.m_concilbonewefffrmdate.Clear();
-				this.m_concilbonewefffromtime.Clear();
-				this.m_concilbopositioncode2.Clear();
-				this.m_concilbopositiondesc.Clear();
-				this.m_concilboprobationexcep.Clear();
-				this.m_concilboreasonchangeinassgn.Clear();
-				this.m_concilborecruitedfor.Clear();
-				this.m_concilboregulatoryregion.Clear();
-				this.m_concilborejreason.Clear();
-				this.m_concilbosalariedhourly.Clear();
-				this.m_concilbosiccode.Clear();
-				this.m_concilbosuprassgnno.Clear();
-				this.m_concilbosuprcode.Clear();
-				this.m_concilbosuprfunction.Clear();
-				this.m_concilbosuprjob.Clear();
-				this.m_concilbosuprname.Clear();
-				this.m_concilbosuprposition.Clear();
-				this.m_concilbotimeformat.Clear();
-				this.m_concilbotimeofjoining.Clear();
-				this.m_concilbotipped.Clear();
-				this.m_concilbounionaffl.Clear();
-				this.m_concilboworkerscompcode.Clear();
-				this.m_concilboworkexp.Clear();
-				this.m_concilboworkexpunits.Clear();
-				this.m_concilboworkingcondition.Clear();
-				this.m_concilboworkplace.Clear();
-				this.m_conhdnbenefitrelatedinfo.Clear();
-				this.m_conhdnclusterheadhierarchypoint.Clear();
-				this.m_conhdnclusterheadjobattributes.Clear();
-				this.m_conhdnclustheadorgnattrib.Clear();
-				this.m_conhdnempngou.Clear();
-				this.m_conhdnguid.Clear();
-				this.m_conhdnhdnrt_stcontrol.Clear();
-				this.m_conhdnhierchycode.Clear();
-				this.m_conhdnhierchyshortdesc.Clear();
-				this.m_conhdnlaunchcontext.Clear();
-				this.m_conhdnorgunitid.Clear();
-				this.m_conhdnposncode.Clear();
-				this.m_conhdnposnctrlid.Clear();
-				this.m_conhdnreportingto.Clear();
-				this.m_conhdntextcontrol1.Clear();
-				this.m_conhdntextcontrol2.Clear();
-				this.m_conhdntimestamp.Clear();
-				this.m_conhdnuntou.Clear();
-				this.m_conitk_date_01.Clear();
-				this.m_conitk_date_02.Clear();
-				this.m_conitk_datetime_01.Clear();
-				this.m_conitk_datetime_02.Clear();
-				this.m_conitk_longtext_01.Clear();
-				this.m_conitk_numeric_01.Clear();
-				this.m_conitk_numeric_02.Clear();
-				this.m_conitk_numeric_03.Clear();
-				this.m_conitk_numeric_04.Clear();
-				this.m_conitk_select_link.Clear();
-				this.m_conitk_text_01.Clear();
-				this.m_conitk_text_02.Clear();
-				this.m_conitk_text_03.Clear();
-				this.m_conitk_text_04.Clear();
-				this.m_conitk_text_05.Clear();
-				this.m_contxtcsou.Clear();
-				this.plfrt_glv_ctrlpublish.Clear();
-				// Initialisation has to run after the clears, not before. That way every control
-				// ends up with its identity again, and the four checkboxes get their "1"/"0"
-				// on/off values back, whatever Clear removed. Swapping the order would leave the
-				// freshly set values to be wiped.
-				InitializeControls();
-			}
-			catch(Exception ex)
-			{
-				// The location string and the code "ILBO0002" tell a reset failure apart from an
-				// initialisation failure, which is logged as "ILBO0001".
-				this.FillMessageObject("empinprimmoprmas1m" + " : " + "ResetControls()", "ILBO0002", ex.Message);
-				throw new Exception(ex.Message, ex);
-			}
+			// The link helper is created before the try block, so a failure while loading link
+			// data propagates without the rewrap done for the later steps.
+			oDlink = new Plf.Ui.Norvano.Utility.DynamicLink();
+			// The component, activity and screen codes passed here must match the ICT_ context
+			// values set below; bLink records whether link data was found for this screen.
+			bLink=oDlink.InitializeLinkData("HRMSEMPIN","empincrtprim","empinprimmoprmas1m");
+			//Custom Control
+			oCE= new Plf.Ui.Norvano.Utility.ControlExtensions();
+			// Custom control extensions are keyed by the same three codes plus an empty fourth
+			// argument; bCE keeps the result so later code can tell whether any extension table
+			// loaded.
+			bCE=oCE.InitializeCETable("HRMSEMPIN","empincrtprim","empinprimmoprmas1m",string.Empty);
+            try
+            {
+				ctrlState = new Plf.Ui.Norvano.Utility.ControlState();
+				oReportCtrl= new Plf.Ui.Norvano.Utility.EzReport ();
+				// Context values are set before the session lookup and the customisation check, so
+				// they are already in place if anything later in the constructor reads them.
+				SetContextValue("ICT_COMPONENTNAME", "HRMSEMPIN");
+      SetContextValue("ICT_COMPONENTDESCRIPTION", "Employment Information");
+				SetContextValue("ICT_ACTIVITYNAME", "empincrtprim");
+      SetContextValue("ICT_ACTIVITYDESCRIPTION", "Record Primary Assignment");
+				SetContextValue("ICT_ILBOCODE", "empinprimmoprmas1m");
+      SetContextValue("ICT_ILBODESCRIPTION", "Edit / Delete Primary Assignment");
+                // The session must already hold a "SessionManager" entry; without one the cast
+                // yields null and GetContextObject throws, which the catch below rewraps.
+                Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IContext ctx = oSessionManager.GetContextObject();
+				
+				// The session context is passed by ref, so IsCustomised may replace the caller's
+				// reference as well as reading the screen codes.
+				oCustomURL= new Plf.Ui.Norvano.Utility.CustomURL();
+				oCustomURL.IsCustomised(ref ctx,"HRMSEMPIN","empincrtprim","empinprimmoprmas1m");		
+				
+                // View information is registered before the controls are initialised; keep this
+                // order when adding steps.
+                AddViewInfo();
+                InitializeControls();
+            }
+            catch (Exception exp)
+            {
+                // Rethrown with the original message and the caught exception as inner exception,
+                // so the first failure's stack trace stays reachable from the new one.
+                throw new Exception(exp.Message, exp);
+            }
 		}
+		/// <summary>
+		/// Releases only the control state and link data, each at most once; the null checks make a
+		/// second call do nothing.
+		/// </summary>
+		public void Clear( )
+		{
+				if (ctrlState != null)
+				{
+					ctrlState.Clear();
+					// Setting the field to null after Clear is what makes a repeated call to this
+					// method skip the block.
+					ctrlState = null;
+				}
+				//RT LINK EXTEND
+				if (oDlink != null)
+				{
+					oDlink.Clear();
+					oDlink = null;
+				}
+		}
+		
 	}
 }
