@@ -2,7 +2,7 @@ using System;
 using empincrtprim;
 using Xunit;
 
-// A1: activity hands out screens by code, caches them per index and releases them.
+// Activity hands out screens by code, caches them per index and releases them.
 public class ActivityTests
 {
     [Fact]

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Xml;
 using Xunit;
 
-// C1-C7: the create-assignment screen empinprimmoprmas1a, opened from the search screen as P4 does.
+// The create-assignment screen empinprimmoprmas1a, opened from the search screen by its create links.
 public class CreateScreenTests
 {
     const string Search = "empinprimepselem1a", Create = "empinprimmoprmas1a";
@@ -33,7 +33,7 @@ public class CreateScreenTests
     }
 
     [Fact]
-    public void C1_OpensWithTheSelectedEmployeeTheInitListsAndTheFetch()
+    public void OpensWithTheSelectedEmployeeTheInitListsAndTheFetch()
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, "hrbusinessunitdesc=Retail|Wholesale", "buid=BU1|BU2", "hrassgntype=Regular");
@@ -42,7 +42,7 @@ public class CreateScreenTests
         Assert.Equal("Wholesale", Value(oXml, "cilbobusinessunit", 2));
         Assert.Equal("BU2", Runtime.Value(oXml, "cilbobusinessunit", "hcilbobusinessunit", 2));
         Assert.Equal("Regular", Value(oXml, "cilboassgntype"));
-        // The two hidden cluster headings are rendered like their neighbours (gaps.md 5).
+        // The two hidden cluster headings are rendered like their neighbours.
         oRun.Post(Create, "hdnclusterheadingorgnattributes", "hdnclusterheadingorgnattributes", "Org");
         oRun.Post(Create, "hdnclusterheadingreportingto", "hdnclusterheadingreportingto", "Reports");
         oXml = new XmlDocument().CreateElement("s");
@@ -52,7 +52,7 @@ public class CreateScreenTests
     }
 
     [Fact]
-    public void C1_OpensFromTheHeaderFieldsByLink1295()
+    public void OpensFromTheHeaderFieldsByLink1295()
     {
         Runtime oRun = new Runtime("hrcomname=Acme Corp", "hrhdnouid=20");
         oRun.Open(Search);
@@ -74,7 +74,7 @@ public class CreateScreenTests
     [InlineData("empincprimtgetg", "hrgradeshdesc2=G1|G2", "cilbocombograde", 2, "G2")]
     [InlineData("empincprimteunt", "hrworklocnlgdesc2=Dock|Yard", "cilboworkplace", 2, "Yard")]
     [InlineData("empincprimtgets", "hrpositiontitle=Foreman", "cilbosuprposition", 0, "Foreman")]
-    public void C2_DetailTaskRunsItsServiceAndShowsTheFieldsItFills(string sTask, string sData, string sControl, int nInstance, string sExpected)
+    public void DetailTaskRunsItsServiceAndShowsTheFieldsItFills(string sTask, string sData, string sControl, int nInstance, string sExpected)
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, sData);
@@ -83,7 +83,7 @@ public class CreateScreenTests
     }
 
     [Fact]
-    public void C3_SavesAndAReopenedScreenFetchesWhatWasSaved()
+    public void SavesAndAReopenedScreenFetchesWhatWasSaved()
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, "hrassgnno=A100", "buid=BU1|BU2");
@@ -104,7 +104,7 @@ public class CreateScreenTests
     [InlineData("empincprimhjo1", "utstrhlphjob_utstrhjobepselchlp.htm", "1324 jobcode cilbojobcode.cilbojobcode", "OU7")]
     [InlineData("empincprimhposn", "utstrhlpposn_utstrposnephelppos.htm", "1914 positioncode cilbopositioncode.cilbopositioncode", "OU7")]
     [InlineData("empincprimhsup1", "empinhpempl_empinempothlpem1.htm", "1334 mlemployeecode cilbosuprcode.cilbosuprcode", "")]
-    public void C4_HelpLookupRunsItsServiceAndLaunchesTheLookup(string sTask, string sTarget, string sReturn, string sCsou)
+    public void HelpLookupRunsItsServiceAndLaunchesTheLookup(string sTask, string sTarget, string sReturn, string sCsou)
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, "csouinstance=OU7");
@@ -129,7 +129,7 @@ public class CreateScreenTests
     [InlineData("empincprimlrwrd", "empinrecrwdt_empinrwdtmoaddr1w.htm", "")]
     [InlineData("empincprimlseco", "empincrtseco_empinsecomosecas1a.htm", "")]
     [InlineData("empincprimltrcn", "empinrectmcd_empinmntcmontmcn1.htm", "")]
-    public void C5_LinkReturnsTheOtherActivitysAddress(string sTask, string sTarget, string sCsou)
+    public void LinkReturnsTheOtherActivitysAddress(string sTask, string sTarget, string sCsou)
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml, "csouinstance=OU7");
@@ -141,7 +141,7 @@ public class CreateScreenTests
     [Theory]
     [InlineData("empinaprimladldtl", "empinprimmomaedtl")]
     [InlineData("empinmprimladddtlshs", "empinprmmoaedtlshs")]
-    public void C6_AdditionalDetailsOpenWithTheAssignment(string sTask, string sScreen)
+    public void AdditionalDetailsOpenWithTheAssignment(string sTask, string sScreen)
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml);
@@ -155,7 +155,7 @@ public class CreateScreenTests
     }
 
     [Fact]
-    public void C7_ReportLinkCarriesTheReportOfTheEventDetails()
+    public void ReportLinkCarriesTheReportOfTheEventDetails()
     {
         XmlElement oXml;
         Runtime oRun = OpenForBoChen(out oXml);

@@ -1,7 +1,7 @@
 using System.Xml;
 using Xunit;
 
-// Jobs D1 to D3 (empinprimmomaedtl) and S1 to S3 (empinprmmoaedtlshs): the additional-details
+// empinprimmomaedtl and empinprmmoaedtlshs: the additional-details
 // screens, each opened from an assignment screen with the data of its link.
 public class DetailsScreenTests
 {
@@ -24,7 +24,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void D1_OpensFromTheCreateScreenWithListsAndDetails()
+    public void OpensFromTheCreateScreenWithListsAndDetails()
     {
         Runtime oRun = new Runtime("hrbenefitsscheme=Gold Plan|Silver Plan", "hrbenefitsschemecd=GP|SP", "hrline=Line 4", "hrsection=Assembly", "hrsectioncode=SEC9");
         XmlElement oXml = OpenFrom(oRun, "empinprimmoprmas1a", "empinaprimladldtl", Details);
@@ -41,7 +41,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void D2_SavesStepsAndDeletesTheDetails()
+    public void SavesStepsAndDeletesTheDetails()
     {
         Runtime oRun = new Runtime("hrbenefitsscheme=Gold Plan|Silver Plan", "hrbenefitsschemecd=GP|SP");
         OpenFrom(oRun, "empinprimmoprmas1m", "empinmprimladddtl", Details);
@@ -65,7 +65,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void D3_ReportLinkCarriesReportIdAndPath()
+    public void ReportLinkCarriesReportIdAndPath()
     {
         Runtime oRun = new Runtime();
         OpenFrom(oRun, "empinprimmoprmas1a", "empinaprimladldtl", Details);
@@ -78,7 +78,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void S1_OpensFromTheEditScreenWithListsAndDetails()
+    public void SecondFormOpensFromTheEditScreenWithListsAndDetails()
     {
         Runtime oRun = new Runtime("hrconfistaff=Confidential|Open", "hrconfistaffcd=CF|OP", "hrstdhrsprwk=37.5", "hrstddsprwk=5");
         XmlElement oXml = OpenFrom(oRun, "empinprimmoprmas1m", "empinmprimladddtlshs", Second);
@@ -93,7 +93,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void S2_SavesStepsAndDeletesTheDetails()
+    public void SecondFormSavesStepsAndDeletesTheDetails()
     {
         Runtime oRun = new Runtime("hrconfistaff=Confidential|Open", "hrconfistaffcd=CF|OP");
         OpenFrom(oRun, "empinprimmoprmas1a", "empinmprimladddtlshs", Second);
@@ -117,7 +117,7 @@ public class DetailsScreenTests
     }
 
     [Fact]
-    public void S3_ReportLinkCarriesReportIdAndPath()
+    public void SecondFormReportLinkCarriesReportIdAndPath()
     {
         Runtime oRun = new Runtime();
         OpenFrom(oRun, "empinprimmoprmas1m", "empinmprimladddtlshs", Second);

@@ -3,12 +3,12 @@ using System.Xml;
 using Norvano.VW.RT.Web.Core;
 using Xunit;
 
-// M1-M7: the edit-assignment screen empinprimmoprmas1m, run as the runtime calls it.
+// The edit-assignment screen empinprimmoprmas1m, run as the runtime calls it.
 public class EditScreenTests
 {
     const string S = "empinprimepselem1a", M = "empinprimmoprmas1m";
 
-    // M1: from the search screen by the header code (link 1296) or the grid row (link 1288).
+    // From the search screen by the header code (link 1296) or the grid row (link 1288).
     [Theory]
     [InlineData("cilboemployeecode", "cilboemployeecode", "E2", "empincprimledp2")]
     [InlineData("mlemployeedetails", "sel", "2", "empincprimledpr")]
@@ -30,7 +30,7 @@ public class EditScreenTests
         Assert.Equal("Transfer", Runtime.Value(oXml, "cilbomodificationoption", "cilbomodificationoption", 2));
     }
 
-    // M2: each detail task's service fills a field the opened screen left empty.
+    // Each detail task's service fills a field the opened screen left empty.
     [Theory]
     [InlineData("empincprimtget1", "hrpositiontitle2", "cilbopositiondesc")]
     [InlineData("empincprimtget3", "hrcostcenterdescription", "cilbocostcenterdesc")]
@@ -50,7 +50,7 @@ public class EditScreenTests
         Assert.Equal("Given " + sItem, Runtime.Value(oRun.TaskXml, sControl, sControl));
     }
 
-    // M3: save numbers the assignment; after a release and a reopen from the search, next and
+    // Save numbers the assignment; after a release and a reopen from the search, next and
     // previous bring back what was saved; delete keeps its state.
     [Fact]
     public void SavesStepsAndDeletes()
@@ -81,7 +81,7 @@ public class EditScreenTests
         Assert.Equal("S1", oRun.TaskXml.SelectSingleNode("state[@t='empincprimtdel1']").InnerText);
     }
 
-    // M4: the lookups run their service (the org unit it gives) and launch the help screen.
+    // The lookups run their service (the org unit it gives) and launch the help screen.
     [Fact]
     public void HelpLookupsRunTheirServiceAndLaunch()
     {
@@ -104,7 +104,7 @@ public class EditScreenTests
         Assert.Equal("NOTHELP", oRun.Open(M).SelectSingleNode("//ii/@ttype").Value);
     }
 
-    // M5: the links to other activities return their addresses.
+    // The links to other activities return their addresses.
     [Fact]
     public void LinksReturnTheirAddresses()
     {
@@ -121,7 +121,7 @@ public class EditScreenTests
         Assert.Equal("perinrecmast_easetmastmmmnemast.htm", oRun.Target);
     }
 
-    // M6: the additional-details screens open with the assignment (links 5732 and 17031).
+    // The additional-details screens open with the assignment (links 5732 and 17031).
     [Theory]
     [InlineData("empinmprimladddtl", "empinprimmomaedtl")]
     [InlineData("empinmprimladddtlshs", "empinprmmoaedtlshs")]
@@ -140,7 +140,7 @@ public class EditScreenTests
         Assert.Equal("100", Runtime.Value(oXml, "hdnempngou", "hdnempngou"));
     }
 
-    // M7: the report link carries the report the event names and this screen's path.
+    // The report link carries the report the event names and this screen's path.
     [Fact]
     public void ReportLinkCarriesTheReport()
     {

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using Xunit;
 
-// Jobs P1 to P7: the search screen empinprimepselem1a.
+// The search screen empinprimepselem1a.
 public class SearchScreenTests
 {
     const string Search = "empinprimepselem1a";
@@ -16,7 +16,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P1_OpensWithListsAndHeaderFilled()
+    public void OpensWithListsAndHeaderFilled()
     {
         XmlElement oXml = Begin().Open(Search);
         Assert.Equal("Inactive", Runtime.Value(oXml, "cilboassignmentstatus", "cilboassignmentstatus", 2));
@@ -27,7 +27,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P2_SearchFillsTheGridAndKeepsTheCriteria()
+    public void SearchFillsTheGridAndKeepsTheCriteria()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
@@ -43,7 +43,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P3_RefreshShowsWhatTheServerNowHolds()
+    public void RefreshShowsWhatTheServerNowHolds()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
@@ -56,7 +56,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P4_OpensTheCreateScreenForTheEmployee()
+    public void OpensTheCreateScreenForTheEmployee()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
@@ -77,7 +77,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P5_OpensTheEditScreenForTheEmployee()
+    public void OpensTheEditScreenForTheEmployee()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
@@ -96,7 +96,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P6_LinksToTheEmploymentHistoryOfTheSelectedEmployee()
+    public void LinksToTheEmploymentHistoryOfTheSelectedEmployee()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
@@ -110,7 +110,7 @@ public class SearchScreenTests
     }
 
     [Fact]
-    public void P7_ReportLinkCarriesReportIdParametersAndPath()
+    public void ReportLinkCarriesReportIdParametersAndPath()
     {
         Runtime oRun = Begin();
         oRun.Open(Search);
