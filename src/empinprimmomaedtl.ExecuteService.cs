@@ -8,7 +8,7 @@ namespace empincrtprim {
     
     internal partial class empinprimmomaedtl : Norvano.VW.RT.Web.Core.IILBO, Norvano.VW.RT.Web.Core.IContext {
         
-        #region IILCO Members
+        #region ExecuteService
         
         /// <summary>
         /// Runs one named back-end service for this screen. Each branch sets the execution context,

@@ -5,7 +5,6 @@ using Plf.Ui.Norvano.Utility;
 
 
 namespace empincrtprim {
-    #region Object BO class1
 
     partial class empinprimmoprmas1a : IILBO, IContext {
 
@@ -42,4 +41,3 @@ namespace empincrtprim {
 
 
 
-    #endregion // end section for Object BO class1

@@ -22,7 +22,7 @@ namespace empincrtprim
         {
             try
             {
-                // step 1. get document containing this element.
+                // get document containing this element.
                 XmlDocument xmlTemp = nodeScreenInfo.OwnerDocument;
 
                 XmlDocument CommChangedXML = new XmlDocument();
@@ -39,11 +39,11 @@ namespace empincrtprim
 
                 soi = ctx.GetAuthorizedInfoObject();
 
-                // step 2. add new root element representing GUI information.
+                // add new root element representing GUI information.
                 eleState = xmlTemp.CreateElement("ii");
                 nodeScreenInfo.AppendChild(eleState);
                 // The "ii" node is appended first and then receives its attributes here and at
-                // lines 52, 60/66 and 213-219, all while it is already attached to the document.
+                // further down (active tab, help type, focus and scroll positions), all while it is already attached to the document.
                 eleState.SetAttribute("dst", "0");
 
                 // The session page status is reset to "0" on every call, before any tab check.
@@ -71,7 +71,7 @@ namespace empincrtprim
                     }
                     else
                     {
-                        // Anything other than HELP is stored as "NOTHELP", so the check at line 54
+                        // Anything other than HELP is stored as "NOTHELP", so the check above
                         // sees a non-null value on later loads and does not copy the session value
                         // again.
                         this.SetContextValue("ICT_HELPTASK_TYPE", "NOTHELP");
@@ -118,7 +118,7 @@ namespace empincrtprim
                     }
                 }
 
-                // step 3. add new child to root element defining possible actions that can be taken on GUI.
+                // add new child to root element defining possible actions that can be taken on GUI.
                 eleChanged = xmlTemp.CreateElement("dti");
                 nodeScreenInfo.AppendChild(eleChanged);
 
@@ -227,12 +227,12 @@ namespace empincrtprim
             
                 
 
-                // step 5. insert data in the appropriate places.
+                // insert data in the appropriate places.
                 XmlElement commonState = xmlTemp.CreateElement("ci");
                 nodeScreenInfo.AppendChild(commonState);
 
                 // The task-data state is merged into nodeScreenInfo before any control is
-                // rendered. It receives the same sTabName that is checked at line 210.
+                // rendered. It receives the same sTabName that is checked just below.
                 ctrlState.UpdateTaskDataState("empinprimmoprmas1a", sTabName,"", "USER",ref nodeScreenInfo);
 
                 if(sTabName == string.Empty)
@@ -253,7 +253,7 @@ namespace empincrtprim
                     this.SetContextValue("ICT_ILBOVSP", "0");
 
                     // Every control is rendered in full into the common "ci" node. The select-link
-                    // control is rendered last, after the list items were filled at line 79.
+                    // control is rendered last, after its list items were filled above.
                     m_concilboassgefffromdt.RenderAsXML(RenderType.All,commonState);
 
                     m_concilboassgefffromtime.RenderAsXML(RenderType.All,commonState);
@@ -478,7 +478,7 @@ namespace empincrtprim
 					    }					
 					    System.Xml.XmlElement nodeST = nodeScreenInfo.OwnerDocument.CreateElement("st");
 					    // Setting InnerXml parses the string as XML; malformed content throws and
-					    // is caught by the catch after line 461.
+					    // is caught by the empty catch at the end of this block.
 					    nodeST.InnerXml = strLaunchData;
 					    nodeScreenInfo.AppendChild(nodeST);
 

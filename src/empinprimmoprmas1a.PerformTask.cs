@@ -94,7 +94,6 @@ namespace empincrtprim
                         #endregion "STD:BROADER CONSOLE"
                     case "empincprimtgesa":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         // A UI task only runs the back-end service and stays on this screen. The
                         // result becomes the return value, so a failed service makes the whole
                         // event return false.
@@ -109,10 +108,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgetj":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_tgjws");
                         if (blIsServiceExecuted == true)
                         {
@@ -124,10 +121,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgetp":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_tgpws");
                         if (blIsServiceExecuted == true)
                         {
@@ -139,13 +134,11 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimttcjd":
                         // TRANS tasks follow the same pattern as the UI ones: the event name only
                         // picks which service runs. The task kind recorded in the context is the
                         // only difference.
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_tjdws");
                         if (blIsServiceExecuted == true)
                         {
@@ -157,10 +150,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgpsd":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_tpdws");
                         if (blIsServiceExecuted == true)
                         {
@@ -172,10 +163,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgtun":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_uuaws");
                         if (blIsServiceExecuted == true)
                         {
@@ -187,10 +176,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgetg":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_ugrws");
                         if (blIsServiceExecuted == true)
                         {
@@ -202,10 +189,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimteunt":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_ueuws");
                         if (blIsServiceExecuted == true)
                         {
@@ -217,10 +202,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimtgets":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "UI");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_tsuws");
                         if (blIsServiceExecuted == true)
                         {
@@ -232,12 +215,10 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimsprim":
                         // Runs the save-type service. Its result is returned as is and no screen
                         // is launched afterwards.
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("ei_cpra_srv_suws");
                         if (blIsServiceExecuted == true)
                         {
@@ -249,7 +230,6 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empinaprimladldtl":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // Opens the detail screen of this same component. Assignment number,
@@ -307,7 +287,6 @@ namespace empincrtprim
                         #endregion "STD:HELP"
                     case "empincprimhjo1":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("empincprimhjo1_ser");
                         if (blIsServiceExecuted == true)
                         {
@@ -339,10 +318,8 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimhposn":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
-                        #region "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                         blIsServiceExecuted = ExecuteService("empincprimhposn_ser");
                         if (blIsServiceExecuted == true)
                         {
@@ -365,7 +342,6 @@ namespace empincrtprim
                             lc_bRetVal=false;
                             break;
                         }
-                        #endregion "XXXXXXXX.XXXXXXXXXXXXXXXXXX"
                     case "empincprimhsup1":
                         l_iCnxt.SetContextValue("SCT_LASTTASK_TYPE", "HELP");
                         #region "STD:HELP"
