@@ -79,9 +79,9 @@ namespace empincrtprim
                         m_contxtreportid.SetControlValue("txtreportid", sReportId);
                         m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", sReportParamValue);
                         m_contxtreportpath.SetControlValue("txtreportpath", sReportPath);
-                        oDataBroker.SubscribeData(nLinkId, "reportid", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtreportid", "txtreportid");
-                        oDataBroker.SubscribeData(nLinkId, "reportparamvalue", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtreportparamvalue", "txtreportparamvalue");
-                        oDataBroker.SubscribeData(nLinkId, "reportpath", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtreportpath", "txtreportpath");
+                        oDataBroker.SubscribeData(nLinkId, "reportid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtreportid", "txtreportid");
+                        oDataBroker.SubscribeData(nLinkId, "reportparamvalue", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtreportparamvalue", "txtreportparamvalue");
+                        oDataBroker.SubscribeData(nLinkId, "reportpath", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtreportpath", "txtreportpath");
                         // LaunchScreenObject is called last. Every SubscribeData call for this
                         // link must be made first, or the opened screen will not receive those
                         // fields.
@@ -270,21 +270,21 @@ namespace empincrtprim
                         }
                         else
                         {
-                            // The fields passed with FlowAttribute 1 are the department code and
+                            // The fields passed with FlowAttribute.OUTPUT are the department code and
                             // description, plus launchcontext. Those are the values this lookup
-                            // hands back to the screen. The other fields go with FlowAttribute 0.
+                            // hands back to the screen. The other fields go with FlowAttribute.INPUT.
                             nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "orgstcredphp", "orgstdphpothlpdphr", "1338");
-                            oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "hdnguid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                            oDataBroker.SubscribeData(nLinkId, "hdnorguntcd", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
-                            // Here launchcontext uses FlowAttribute 1. In the other lookups below
-                            // it uses 0.
-                            oDataBroker.SubscribeData(nLinkId, "launchcontext", (FlowAttribute)1, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
-                            oDataBroker.SubscribeData(nLinkId, "mldeptcode", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbodepartmentcode", "cilbodepartmentcode");
-                            oDataBroker.SubscribeData(nLinkId, "mldeptdesc", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
+                            oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "hdnguid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                            oDataBroker.SubscribeData(nLinkId, "hdnorguntcd", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                            // Here launchcontext uses FlowAttribute.OUTPUT. In the other lookups below
+                            // it uses FlowAttribute.INPUT.
+                            oDataBroker.SubscribeData(nLinkId, "launchcontext", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
+                            oDataBroker.SubscribeData(nLinkId, "mldeptcode", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbodepartmentcode", "cilbodepartmentcode");
+                            oDataBroker.SubscribeData(nLinkId, "mldeptdesc", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
                             sTargetURL = oScreenLauncher.LaunchScreenObject("orgstcredphp", "orgstdphpothlpdphr", "empincrtprim", "empinprimmoprmas1m", sControlID);
                             bTaskSuccess = true;
                         }
@@ -299,22 +299,22 @@ namespace empincrtprim
                         else
                         {
                             nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "hrchyhlphrcy", "hrchyhrcyothlphrcy", "1864");
-                            oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "employmentunit", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
-                            oDataBroker.SubscribeData(nLinkId, "guid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                            oDataBroker.SubscribeData(nLinkId, "hdnhrchyshortdesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnhierchyshortdesc", "hdnhierchyshortdesc");
-                            // The hierarchy chain code and description use FlowAttribute 1. The
-                            // short description and all other fields use 0.
-                            oDataBroker.SubscribeData(nLinkId, "hrchychaincode", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbohierarchychain", "cilbohierarchychain");
-                            oDataBroker.SubscribeData(nLinkId, "hrchychaindesc", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbohierarchychaindesc", "cilbohierarchychaindesc");
+                            oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "employmentunit", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
+                            oDataBroker.SubscribeData(nLinkId, "guid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                            oDataBroker.SubscribeData(nLinkId, "hdnhrchyshortdesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnhierchyshortdesc", "hdnhierchyshortdesc");
+                            // The hierarchy chain code and description use FlowAttribute.OUTPUT. The
+                            // short description and all other fields use FlowAttribute.INPUT.
+                            oDataBroker.SubscribeData(nLinkId, "hrchychaincode", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbohierarchychain", "cilbohierarchychain");
+                            oDataBroker.SubscribeData(nLinkId, "hrchychaindesc", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbohierarchychaindesc", "cilbohierarchychaindesc");
                             // Both "csou" and "ouid" are fed from the same control, txtcsou, so
                             // they always carry the same value.
-                            oDataBroker.SubscribeData(nLinkId, "hrchyshortdesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbohierarchyshortdesc", "cilbohierarchyshortdesc");
-                            oDataBroker.SubscribeData(nLinkId, "launchcontext", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
-                            oDataBroker.SubscribeData(nLinkId, "ouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "text1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                            oDataBroker.SubscribeData(nLinkId, "text2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                            oDataBroker.SubscribeData(nLinkId, "timestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                            oDataBroker.SubscribeData(nLinkId, "hrchyshortdesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbohierarchyshortdesc", "cilbohierarchyshortdesc");
+                            oDataBroker.SubscribeData(nLinkId, "launchcontext", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
+                            oDataBroker.SubscribeData(nLinkId, "ouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "text1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                            oDataBroker.SubscribeData(nLinkId, "text2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                            oDataBroker.SubscribeData(nLinkId, "timestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
                             sTargetURL = oScreenLauncher.LaunchScreenObject("hrchyhlphrcy", "hrchyhrcyothlphrcy", "empincrtprim", "empinprimmoprmas1m", sControlID);
                             bTaskSuccess = true;
                         }
@@ -329,24 +329,24 @@ namespace empincrtprim
                         else
                         {
                             nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "utstrhlphjob", "utstrhjobepselchlp", "1324");
-                            oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "dateformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
-                            oDataBroker.SubscribeData(nLinkId, "hdnguid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                            oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "dateformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
+                            oDataBroker.SubscribeData(nLinkId, "hdnguid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
                             // The job code, description, level and title come back with
-                            // FlowAttribute 1. The job title is bound to cilbojobdesc, and the job
+                            // FlowAttribute.OUTPUT. The job title is bound to cilbojobdesc, and the job
                             // description is bound to cilbojobdescription.
-                            oDataBroker.SubscribeData(nLinkId, "jobcode", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbojobcode", "cilbojobcode");
-                            oDataBroker.SubscribeData(nLinkId, "jobdescription", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbojobdescription", "cilbojobdescription");
-                            oDataBroker.SubscribeData(nLinkId, "jobleveldesc", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbojobleveldesc", "cilbojobleveldesc");
-                            oDataBroker.SubscribeData(nLinkId, "jobtitle", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbojobdesc", "cilbojobdesc");
-                            oDataBroker.SubscribeData(nLinkId, "launchcontext", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
+                            oDataBroker.SubscribeData(nLinkId, "jobcode", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbojobcode", "cilbojobcode");
+                            oDataBroker.SubscribeData(nLinkId, "jobdescription", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbojobdescription", "cilbojobdescription");
+                            oDataBroker.SubscribeData(nLinkId, "jobleveldesc", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbojobleveldesc", "cilbojobleveldesc");
+                            oDataBroker.SubscribeData(nLinkId, "jobtitle", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbojobdesc", "cilbojobdesc");
+                            oDataBroker.SubscribeData(nLinkId, "launchcontext", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
                             // "oudesc" is fed from the employment unit control, and "ouid" from
                             // hdnuntou. Neither is fed from txtcsou, unlike "csou".
-                            oDataBroker.SubscribeData(nLinkId, "oudesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
-                            oDataBroker.SubscribeData(nLinkId, "ouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
+                            oDataBroker.SubscribeData(nLinkId, "oudesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
+                            oDataBroker.SubscribeData(nLinkId, "ouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
                             sTargetURL = oScreenLauncher.LaunchScreenObject("utstrhlphjob", "utstrhjobepselchlp", "empincrtprim", "empinprimmoprmas1m", sControlID);
                             bTaskSuccess = true;
                         }
@@ -361,17 +361,17 @@ namespace empincrtprim
                         else
                         {
                             nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "utstrhlpposn", "utstrposnephelppos", "1914");
-                            oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "hdnguid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                            oDataBroker.SubscribeData(nLinkId, "hdnouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
-                            oDataBroker.SubscribeData(nLinkId, "launchcontext", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
-                            // Only the position code and description use FlowAttribute 1. The code
+                            oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "hdnguid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                            oDataBroker.SubscribeData(nLinkId, "hdnouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                            oDataBroker.SubscribeData(nLinkId, "hdntextcntrl2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                            oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                            oDataBroker.SubscribeData(nLinkId, "launchcontext", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnlaunchcontext", "hdnlaunchcontext");
+                            // Only the position code and description use FlowAttribute.OUTPUT. The code
                             // is bound to cilbopositioncode2.
-                            oDataBroker.SubscribeData(nLinkId, "positioncode", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbopositioncode2", "cilbopositioncode2");
-                            oDataBroker.SubscribeData(nLinkId, "positiondesc", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbopositiondesc", "cilbopositiondesc");
+                            oDataBroker.SubscribeData(nLinkId, "positioncode", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbopositioncode2", "cilbopositioncode2");
+                            oDataBroker.SubscribeData(nLinkId, "positiondesc", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbopositiondesc", "cilbopositiondesc");
                             sTargetURL = oScreenLauncher.LaunchScreenObject("utstrhlpposn", "utstrposnephelppos", "empincrtprim", "empinprimmoprmas1m", sControlID);
                             bTaskSuccess = true;
                         }
@@ -383,49 +383,49 @@ namespace empincrtprim
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "empinhpempl", "empinempothlpem1", "1334");
                         // Both "csou" and "hdnouid" are fed from hdnorgunitid here, while the
                         // other lookups use txtcsou for "csou".
-                        oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
-                        oDataBroker.SubscribeData(nLinkId, "dateformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
-                        oDataBroker.SubscribeData(nLinkId, "hdnguid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                        oDataBroker.SubscribeData(nLinkId, "hdnouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                        oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "dateformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
+                        oDataBroker.SubscribeData(nLinkId, "hdnguid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "hdnouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
                         // The six supervisor fields, from assignment number through position, use
-                        // FlowAttribute 1 and are written into the cilbosupr* controls.
-                        oDataBroker.SubscribeData(nLinkId, "mlassignmentno", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprassgnno", "cilbosuprassgnno");
-                        oDataBroker.SubscribeData(nLinkId, "mldepartment", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprfunction", "cilbosuprfunction");
-                        oDataBroker.SubscribeData(nLinkId, "mlemployeecode", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprcode", "cilbosuprcode");
-                        oDataBroker.SubscribeData(nLinkId, "mlemployeename", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprname", "cilbosuprname");
-                        oDataBroker.SubscribeData(nLinkId, "mljob", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprjob", "cilbosuprjob");
-                        oDataBroker.SubscribeData(nLinkId, "mlposition", (FlowAttribute)1, false, "empinprimmoprmas1m", "cilbosuprposition", "cilbosuprposition");
-                        oDataBroker.SubscribeData(nLinkId, "timeformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbotimeformat", "cilbotimeformat");
+                        // FlowAttribute.OUTPUT and are written into the cilbosupr* controls.
+                        oDataBroker.SubscribeData(nLinkId, "mlassignmentno", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprassgnno", "cilbosuprassgnno");
+                        oDataBroker.SubscribeData(nLinkId, "mldepartment", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprfunction", "cilbosuprfunction");
+                        oDataBroker.SubscribeData(nLinkId, "mlemployeecode", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprcode", "cilbosuprcode");
+                        oDataBroker.SubscribeData(nLinkId, "mlemployeename", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprname", "cilbosuprname");
+                        oDataBroker.SubscribeData(nLinkId, "mljob", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprjob", "cilbosuprjob");
+                        oDataBroker.SubscribeData(nLinkId, "mlposition", FlowAttribute.OUTPUT, false, "empinprimmoprmas1m", "cilbosuprposition", "cilbosuprposition");
+                        oDataBroker.SubscribeData(nLinkId, "timeformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbotimeformat", "cilbotimeformat");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("empinhpempl", "empinempothlpem1", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
                     case "empincprimleoemed":
                         oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         // This link runs no service first. It passes the current employee's
-                        // details with FlowAttribute 0 only and launches the screen directly.
+                        // details with FlowAttribute.INPUT only and launches the screen directly.
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "perinreceoem", "perineoemmmemoldem", "5728");
-                        oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                        oDataBroker.SubscribeData(nLinkId, "dateformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
-                        oDataBroker.SubscribeData(nLinkId, "dateofjoin", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateofjoining", "cilbodateofjoining");
-                        oDataBroker.SubscribeData(nLinkId, "departmentdesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
+                        oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                        oDataBroker.SubscribeData(nLinkId, "dateformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
+                        oDataBroker.SubscribeData(nLinkId, "dateofjoin", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateofjoining", "cilbodateofjoining");
+                        oDataBroker.SubscribeData(nLinkId, "departmentdesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodepartmentdesc", "cilbodepartmentdesc");
                         // "displayonly" and "hdntext2" are both fed from hdntextcontrol2.
-                        oDataBroker.SubscribeData(nLinkId, "displayonly", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "empcodeorgunit", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
+                        oDataBroker.SubscribeData(nLinkId, "displayonly", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "empcodeorgunit", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboemploymentunit", "cilboemploymentunit");
                         // This is the one binding whose last two arguments differ. It reads
                         // cilboemploymentunit for the first and hcilboemploymentunit for the
                         // second, where every other binding repeats the same control name.
-                        oDataBroker.SubscribeData(nLinkId, "empcodeorgunitcd", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboemploymentunit", "hcilboemploymentunit");
-                        oDataBroker.SubscribeData(nLinkId, "employeecode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
-                        oDataBroker.SubscribeData(nLinkId, "employeename", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
-                        oDataBroker.SubscribeData(nLinkId, "guid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                        oDataBroker.SubscribeData(nLinkId, "hdnouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
-                        oDataBroker.SubscribeData(nLinkId, "hdntext1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "hdntext2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "jobdesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbojobdescription", "cilbojobdescription");
-                        oDataBroker.SubscribeData(nLinkId, "posndesc", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbopositiondesc", "cilbopositiondesc");
+                        oDataBroker.SubscribeData(nLinkId, "empcodeorgunitcd", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboemploymentunit", "hcilboemploymentunit");
+                        oDataBroker.SubscribeData(nLinkId, "employeecode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
+                        oDataBroker.SubscribeData(nLinkId, "employeename", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
+                        oDataBroker.SubscribeData(nLinkId, "guid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "hdnouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
+                        oDataBroker.SubscribeData(nLinkId, "hdntext1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "hdntext2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "jobdesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbojobdescription", "cilbojobdescription");
+                        oDataBroker.SubscribeData(nLinkId, "posndesc", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbopositiondesc", "cilbopositiondesc");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("perinreceoem", "perineoemmmemoldem", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
@@ -441,10 +441,10 @@ namespace empincrtprim
                         else
                         {
                             nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "utstrvewvjob", "utstrvjobmoviewjob", "1561");
-                            oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                            oDataBroker.SubscribeData(nLinkId, "dateformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
-                            oDataBroker.SubscribeData(nLinkId, "hdnouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
-                            oDataBroker.SubscribeData(nLinkId, "jobcode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbojobcode", "cilbojobcode");
+                            oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                            oDataBroker.SubscribeData(nLinkId, "dateformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
+                            oDataBroker.SubscribeData(nLinkId, "hdnouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
+                            oDataBroker.SubscribeData(nLinkId, "jobcode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbojobcode", "cilbojobcode");
                             sTargetURL = oScreenLauncher.LaunchScreenObject("utstrvewvjob", "utstrvjobmoviewjob", "empincrtprim", "empinprimmoprmas1m", sControlID);
                             bTaskSuccess = true;
                         }
@@ -454,31 +454,31 @@ namespace empincrtprim
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "empinrecempr", "empinemprmmempprob", "17030");
                         // "company" uses the same split control pair as "empcodeorgunitcd" above:
                         // cilboemploymentunit and hcilboemploymentunit.
-                        oDataBroker.SubscribeData(nLinkId, "company", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboemploymentunit", "hcilboemploymentunit");
-                        oDataBroker.SubscribeData(nLinkId, "dateformat", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
-                        oDataBroker.SubscribeData(nLinkId, "employeecode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
-                        oDataBroker.SubscribeData(nLinkId, "hdnguid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                        oDataBroker.SubscribeData(nLinkId, "hdnouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                        oDataBroker.SubscribeData(nLinkId, "company", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboemploymentunit", "hcilboemploymentunit");
+                        oDataBroker.SubscribeData(nLinkId, "dateformat", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilbodateformat", "cilbodateformat");
+                        oDataBroker.SubscribeData(nLinkId, "employeecode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
+                        oDataBroker.SubscribeData(nLinkId, "hdnguid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "hdnouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("empinrecempr", "empinemprmmempprob", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
                     case "empincprimrecmasted":
                         oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "perinrecmast", "easetmastmmmnemast", "5730");
-                        oDataBroker.SubscribeData(nLinkId, "csou", (FlowAttribute)0, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
-                        oDataBroker.SubscribeData(nLinkId, "employeecode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
-                        oDataBroker.SubscribeData(nLinkId, "employeename", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
-                        oDataBroker.SubscribeData(nLinkId, "guid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "csou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "txtcsou", "txtcsou");
+                        oDataBroker.SubscribeData(nLinkId, "employeecode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
+                        oDataBroker.SubscribeData(nLinkId, "employeename", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
+                        oDataBroker.SubscribeData(nLinkId, "guid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
                         // "organisationunit" is fed from hdnorgunitid, and "ouid" from hdnuntou.
                         // These are two different controls.
-                        oDataBroker.SubscribeData(nLinkId, "organisationunit", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
-                        oDataBroker.SubscribeData(nLinkId, "ouid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
-                        oDataBroker.SubscribeData(nLinkId, "textcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "textcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "timestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                        oDataBroker.SubscribeData(nLinkId, "organisationunit", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "ouid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnuntou", "hdnuntou");
+                        oDataBroker.SubscribeData(nLinkId, "textcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "textcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "timestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("perinrecmast", "easetmastmmmnemast", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
@@ -488,15 +488,15 @@ namespace empincrtprim
                         // passes the assignment number, employee code and name, and the org unit
                         // identifiers.
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "empincrtprim", "empinprimmomaedtl", "5732");
-                        oDataBroker.SubscribeData(nLinkId, "assignmentnumber", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboassgnno", "cilboassgnno");
-                        oDataBroker.SubscribeData(nLinkId, "empcode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
-                        oDataBroker.SubscribeData(nLinkId, "empname", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
-                        oDataBroker.SubscribeData(nLinkId, "empngou", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
-                        oDataBroker.SubscribeData(nLinkId, "guid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
-                        oDataBroker.SubscribeData(nLinkId, "orgunitid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "assignmentnumber", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboassgnno", "cilboassgnno");
+                        oDataBroker.SubscribeData(nLinkId, "empcode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
+                        oDataBroker.SubscribeData(nLinkId, "empname", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
+                        oDataBroker.SubscribeData(nLinkId, "empngou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
+                        oDataBroker.SubscribeData(nLinkId, "guid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                        oDataBroker.SubscribeData(nLinkId, "orgunitid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("empincrtprim", "empinprimmomaedtl", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
@@ -506,15 +506,15 @@ namespace empincrtprim
                         // different screen under its own link id. A field added to one case is not
                         // added to the other.
                         nLinkId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmoprmas1m", "empincrtprim", "empinprmmoaedtlshs", "17031");
-                        oDataBroker.SubscribeData(nLinkId, "assignmentnumber", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboassgnno", "cilboassgnno");
-                        oDataBroker.SubscribeData(nLinkId, "empcode", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
-                        oDataBroker.SubscribeData(nLinkId, "empname", (FlowAttribute)0, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
-                        oDataBroker.SubscribeData(nLinkId, "empngou", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
-                        oDataBroker.SubscribeData(nLinkId, "guid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
-                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
-                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
-                        oDataBroker.SubscribeData(nLinkId, "orgunitid", (FlowAttribute)0, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
+                        oDataBroker.SubscribeData(nLinkId, "assignmentnumber", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboassgnno", "cilboassgnno");
+                        oDataBroker.SubscribeData(nLinkId, "empcode", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempcode", "cilboempcode");
+                        oDataBroker.SubscribeData(nLinkId, "empname", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "cilboempname", "cilboempname");
+                        oDataBroker.SubscribeData(nLinkId, "empngou", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnempngou", "hdnempngou");
+                        oDataBroker.SubscribeData(nLinkId, "guid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnguid", "hdnguid");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol1", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol1", "hdntextcontrol1");
+                        oDataBroker.SubscribeData(nLinkId, "hdntextcontrol2", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntextcontrol2", "hdntextcontrol2");
+                        oDataBroker.SubscribeData(nLinkId, "hdntimestamp", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdntimestamp", "hdntimestamp");
+                        oDataBroker.SubscribeData(nLinkId, "orgunitid", FlowAttribute.INPUT, false, "empinprimmoprmas1m", "hdnorgunitid", "hdnorgunitid");
                         sTargetURL = oScreenLauncher.LaunchScreenObject("empincrtprim", "empinprmmoaedtlshs", "empincrtprim", "empinprimmoprmas1m", sControlID);
                         bTaskSuccess = true;
                         break;
