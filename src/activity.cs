@@ -46,23 +46,23 @@ namespace empincrtprim
                         // returned until DisposeILBO releases it.
                         if (m_oempinprimepselem1a == null)
                             m_oempinprimepselem1a = new empinprimepselem1a();
-                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimepselem1a;
+                        return m_oempinprimepselem1a;
                     case "empinprimmomaedtl":
                         if (m_oempinprimmomaedtl == null)
                             m_oempinprimmomaedtl = new empinprimmomaedtl();
-                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmomaedtl;
+                        return m_oempinprimmomaedtl;
                     case "empinprimmoprmas1a":
                         if (m_oempinprimmoprmas1a == null)
                             m_oempinprimmoprmas1a = new empinprimmoprmas1a();
-                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1a;
+                        return m_oempinprimmoprmas1a;
                     case "empinprimmoprmas1m":
                         if (m_oempinprimmoprmas1m == null)
                             m_oempinprimmoprmas1m = new empinprimmoprmas1m();
-                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprimmoprmas1m;
+                        return m_oempinprimmoprmas1m;
                     case "empinprmmoaedtlshs":
                         if (m_oempinprmmoaedtlshs == null)
                             m_oempinprmmoaedtlshs = new empinprmmoaedtlshs();
-                        return (Norvano.VW.RT.Web.Core.IILBO )m_oempinprmmoaedtlshs;
+                        return m_oempinprmmoaedtlshs;
                     default:
                         throw new System.Exception("Invalid ILBOCode");
                 }

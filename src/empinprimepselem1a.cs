@@ -469,11 +469,11 @@ namespace empincrtprim
 				// consulted for reads.
 				if (bCE==true)
 				{
-					return oCE.GetCEDataItem((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance);
+					return oCE.GetCEDataItem(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance);
 				}
 				else if (bLink==true)
 				{
-					return oDlink.GetDynamicLinkDataItem((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance);	
+					return oDlink.GetDynamicLinkDataItem(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance);	
 				}
 				else
 				{
@@ -495,11 +495,11 @@ namespace empincrtprim
 			{
 				if (bCE==true)
 				{
-					return oCE.GetCEDataItemIntstances((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName);
+					return oCE.GetCEDataItemIntstances(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName);
 				}
 				else if (bLink==true)
 				{
-					return oDlink.GetDynamicLinkDataItemIntstances((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName);
+					return oDlink.GetDynamicLinkDataItemIntstances(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName);
 				}
 				else
 				{
@@ -521,11 +521,11 @@ namespace empincrtprim
 				// are active.
 				if (bCE==true)
 				{
-					oCE.SetCEDataItem((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance, sValue);
+					oCE.SetCEDataItem(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance, sValue);
 				}
 				if (bLink==true)
 				{
-					oDlink.SetDynamicLinkDataItem((IILBO)this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance, sValue);
+					oDlink.SetDynamicLinkDataItem(this, "empincrtprim", "empinprimepselem1a", sLinkID, sDataItemName, nInstance, sValue);
 				}
 			}
 			catch (Exception oException)
@@ -592,7 +592,7 @@ namespace empincrtprim
 						// The link is subscribed before the report parameters are filled. The
 						// three SubscribeData calls below then bind to that link instance id.
 						nLinkInstanceId = oDataBroker.SubscribeLink("empincrtprim", "empinprimepselem1a", "ezreports", "ezreports", "12429");
-						oReportCtrl.PopulateReportParameter((IILBO)this,"HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sEventDetails, 
+						oReportCtrl.PopulateReportParameter(this,"HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sEventDetails, 
 							out sReportID, out sReportParamValues, out sReportPath);
 						// The report values are written into hidden controls first, because
 						// SubscribeData reads them from controls, not from local variables.
@@ -749,7 +749,7 @@ namespace empincrtprim
 						sTargetURL = String.Empty;
 						if (bCE==true)
 						{
-							bRetResult = oCE.ExecuteCETask((IILBO)this, "empincrtprim", "empinprimepselem1a", sControlID, sEventDetails, out sTargetURL);
+							bRetResult = oCE.ExecuteCETask(this, "empincrtprim", "empinprimepselem1a", sControlID, sEventDetails, out sTargetURL);
 						}
 						break;
 					#endregion
@@ -1153,7 +1153,7 @@ namespace empincrtprim
 									// The hidden view "itk_select_link_hv" holds the task key.
 									// PerformTask reads that key back for "tskstdlink", while the
 									// visible view holds the text shown to the user.
-									m_conitk_select_link.AddListItem("itk_select_link_hv", nLoopCnt, sKeys[nLoopCnt].ToString());
+									m_conitk_select_link.AddListItem("itk_select_link_hv", nLoopCnt, sKeys[nLoopCnt]);
 									m_conitk_select_link.AddListItem("itk_select_link", nLoopCnt, htILBOTasks[sKeys[nLoopCnt]].ToString());
 								}
 							}
@@ -1391,11 +1391,11 @@ namespace empincrtprim
 				}
 				if (bCE==true)
 				{
-					oCE.GetTaskData((IILBO)this, sTabName, sTaskName, nodeCtrlIntf);
+					oCE.GetTaskData(this, sTabName, sTaskName, nodeCtrlIntf);
 				}
 				if (bLink==true)		
 				{
-					oDlink.GetTaskData((IILBO)this, sTabName, sTaskName, nodeCtrlIntf);
+					oDlink.GetTaskData(this, sTabName, sTaskName, nodeCtrlIntf);
 				}
 			}
 			catch (Exception oException)
@@ -1475,7 +1475,7 @@ namespace empincrtprim
 					// keep whatever the executor wrote.
 					if (bRetVal == true)
 					{
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}
@@ -1507,7 +1507,7 @@ namespace empincrtprim
 					sOutMTD = oServiceExecutor.GetLastOutMTD();
 					if (bRetVal == true)
 					{
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}
@@ -1545,7 +1545,7 @@ namespace empincrtprim
 					{
 						// Screen-init services report their state as "tskstdscreeninit" rather
 						// than their own task name, so state rules for screen load apply to them.
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, "tskstdscreeninit", (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}
@@ -1583,7 +1583,7 @@ namespace empincrtprim
 					sOutMTD = oServiceExecutor.GetLastOutMTD();
 					if (bRetVal == true)
 					{
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, "tskstdscreeninit", (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, "tskstdscreeninit", m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}
@@ -1641,7 +1641,7 @@ namespace empincrtprim
 					sOutMTD = oServiceExecutor.GetLastOutMTD();
 					if (bRetVal == true)
 					{
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}
@@ -1685,7 +1685,7 @@ namespace empincrtprim
 					sOutMTD = oServiceExecutor.GetLastOutMTD();
 					if (bRetVal == true)
 					{
-						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, (string)m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+						ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimepselem1a", sOutMTD ,sServiceName, sLastTask, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
 					}
 					return bRetVal; 
 				}

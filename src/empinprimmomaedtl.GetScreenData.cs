@@ -85,7 +85,7 @@ namespace empincrtprim
 								// Each link gets two items at the same index: the hidden list
 								// holds the table key and the visible list holds the text. The two
 								// lists stay aligned only while both are filled in this one loop.
-								m_conitk_select_link.AddListItem("itk_select_link_hv" , i , keyarry[i].ToString());
+								m_conitk_select_link.AddListItem("itk_select_link_hv" , i , keyarry[i]);
 								m_conitk_select_link.AddListItem("itk_select_link" , i , htable[keyarry[i]].ToString());
 							}
 						}

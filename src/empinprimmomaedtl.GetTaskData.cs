@@ -336,12 +336,12 @@ namespace empincrtprim
                 {
                     // The customisation handler is called before the link handler. Whatever it
                     // writes into "ci" is therefore visible to oDlink.
-                    oCE.GetTaskData((Norvano.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, nodeControlInfo);
+                    oCE.GetTaskData(this, sTabName, sTaskName, nodeControlInfo);
                     
                 }
                 // The link handler runs last and sees the combined output of the built-in
                 // rendering and the customisation handler.
-                if (bLink) { oDlink.GetTaskData((Norvano.VW.RT.Web.Core.IILBO)this, sTabName, sTaskName, nodeControlInfo); }
+                if (bLink) { oDlink.GetTaskData(this, sTabName, sTaskName, nodeControlInfo); }
             }
             
             catch (System.Exception oException2)

@@ -69,7 +69,7 @@ namespace empincrtprim
 						// The report parameters must be written into the three hidden controls
 						// before SubscribeData maps them, because the data broker reads them from
 						// those controls when the report screen launches.
-						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"LINK");
+						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						dwSubscriberId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmomaedtl", "ezreports", "ezreports", "12429");
 						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sEventDetails, out sQuery, out sInParms, out sOutParms);
 						m_contxtreportid.SetControlValue("txtreportid",sQuery);
@@ -84,7 +84,7 @@ namespace empincrtprim
 					// Each transaction event records its last task type as TRANS and returns the
 					// service's own success flag.
 					case "empinmprimtdelete":
-						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"TRANS");				
+						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");				
 						bExecuted = ExecuteService("ei_aedtl_del_srv");
 						if(bExecuted){
 						return true;
@@ -93,7 +93,7 @@ namespace empincrtprim
 						return false;
 						}
 					case "empinmprimtnext":
-						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"TRANS");				
+						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");				
 						bExecuted = ExecuteService("ei_aedtl_nxt_srv");
 						if(bExecuted){
 						return true;
@@ -102,7 +102,7 @@ namespace empincrtprim
 						return false;
 						}
 					case "empinmprimtprev":
-						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"TRANS");				
+						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");				
 						bExecuted = ExecuteService("ei_aedtl_prv_srv");
 						if(bExecuted){
 						return true;
@@ -111,7 +111,7 @@ namespace empincrtprim
 						return false;
 						}
 					case "empinmprimtsave":
-						oContext.SetContextValue("SCT_LASTTASK_TYPE", (object)"TRANS");				
+						oContext.SetContextValue("SCT_LASTTASK_TYPE", "TRANS");				
 						bExecuted = ExecuteService("ei_aedtl_submit_srv");
 						if(bExecuted){
 						return true;

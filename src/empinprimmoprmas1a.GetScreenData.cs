@@ -97,7 +97,7 @@ namespace empincrtprim
                                 // Each task is added twice at the same index: the hashtable key
                                 // goes to the "_hv" list and the matching value goes to the
                                 // visible list, so the two lists must stay in step.
-                                m_conitk_select_link.AddListItem("itk_select_link_hv",i,keys[i].ToString());
+                                m_conitk_select_link.AddListItem("itk_select_link_hv",i,keys[i]);
                                 m_conitk_select_link.AddListItem("itk_select_link",i,Ht[keys[i]].ToString() );
                             }
                             

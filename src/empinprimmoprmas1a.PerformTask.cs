@@ -56,11 +56,10 @@ namespace empincrtprim
                 l_iDataBkr = l_iSM.GetDataBroker();
                 l_iScrnObjLnchr = l_iSM.GetScreenObjectLauncher();
                 Norvano.VW.RT.Web.Core.IMessage l_iMsgObj = l_iSM.GetMessageObject();
-                // The same context object is cast twice, once as a report manager and once as a
-                // context. The object returned by GetContextObject must therefore implement both
-                // interfaces, or the cast throws before any event is handled.
+                // The context object is also cast to a report manager, so it must implement
+                // IReportManager, or the cast throws before any event is handled.
                 l_iRptMgr = (Norvano.VW.RT.Web.Core.IReportManager) l_iSM.GetContextObject();
-                l_iCnxt = (Norvano.VW.RT.Web.Core.IContext)l_iSM.GetContextObject();
+                l_iCnxt = l_iSM.GetContextObject();
 
                 switch (sEventName)
                 {

@@ -17,7 +17,7 @@ namespace empincrtprim
 			XmlElement objXmlElem;
 			XmlDocument objXmlDocTaskDataState = new XmlDocument();
 			ISessionManager ISessionManagerTemp = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-			IContext IContextTemp = (IContext)ISessionManagerTemp.GetContextObject();
+			IContext IContextTemp = ISessionManagerTemp.GetContextObject();
 			IAuthorizedActivitiesAndOULists IauthorizedactivitiesKeyObject;
 			IauthorizedactivitiesKeyObject = ISessionManagerTemp.GetAuthorizedInfoObject();
 			//<ctrl_info_attributes>
@@ -83,8 +83,8 @@ namespace empincrtprim
 							// The hidden list "itk_select_link_hv" holds the task key and the
 							// visible list "itk_select_link" holds that key's value. Both use the
 							// same index so the entries stay paired.
-							m_conitk_select_link.AddListItem("itk_select_link_hv", (long)i, sarrKeyArray[i].ToString());
-							m_conitk_select_link.AddListItem("itk_select_link", (long)i, oDlinkTasks[sarrKeyArray[i]].ToString());
+							m_conitk_select_link.AddListItem("itk_select_link_hv", i, sarrKeyArray[i]);
+							m_conitk_select_link.AddListItem("itk_select_link", i, oDlinkTasks[sarrKeyArray[i]].ToString());
 					    
 						}
 				    

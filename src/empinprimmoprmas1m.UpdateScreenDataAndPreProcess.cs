@@ -25,7 +25,7 @@ namespace empincrtprim
                 // The session must hold an ISessionManager under "SessionManager". If it does not,
                 // the cast or the next call throws, and the error is reported through the catch.
                 ISessionManager oSM = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IContext oContext = (IContext)oSM.GetContextObject();
+                IContext oContext = oSM.GetContextObject();
                 string sSelTask = (string)oContext.GetContextValue("SCT_CURRENT_TASK");
                 sTabName.ToLower();
                 // Only an empty tab name is accepted, because this screen has no tabs. The

@@ -352,7 +352,7 @@ public long GetDataItemInstances(String sLinkID, String sDataItemName)
 				Norvano.VW.RT.Web.Core.ISessionManager sessn = (Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
 		        // The context is fetched once and reused for every precision lookup below. It must
 		        // exist before any numeric view is added.
-		        Norvano.VW.RT.Web.Core.IContext context = (Norvano.VW.RT.Web.Core.IContext)sessn.GetContextObject();
+		        Norvano.VW.RT.Web.Core.IContext context = sessn.GetContextObject();
 				
 				m_contxtreportid.AddView("txtreportid", false, "char", String.Empty, String.Empty );
 				m_contxtreportparamvalue.AddView("txtreportparamvalue", false, "char", String.Empty, String.Empty );

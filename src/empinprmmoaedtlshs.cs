@@ -1266,7 +1266,7 @@ namespace empincrtprim
                         int num = strSubEventsArray.Length;
                         for (i = 1; i < num; i++)
                         {
-                        m_conitk_select_link.AddListItem("itk_select_link_hv", i, strSubEventsArray[i].ToString());
+                        m_conitk_select_link.AddListItem("itk_select_link_hv", i, strSubEventsArray[i]);
                         m_conitk_select_link.AddListItem("itk_select_link", i, SubEventsHash[strSubEventsArray[i]].ToString());
                         }
 
