@@ -580,7 +580,6 @@ namespace empincrtprim
 				ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IDataBroker oDataBroker = oSessionManager.GetDataBroker();
 				IScreenObjectLauncher oScreenObjectLauncher = oSessionManager.GetScreenObjectLauncher();
-				IMessage oMessageObject = oSessionManager.GetMessageObject();
 				IReportManager oReportManager = (IReportManager)oSessionManager.GetContextObject();
 				IContext oContext = oSessionManager.GetContextObject();
 				// Event names are matched in lower case, so callers may use any casing.
@@ -979,15 +978,13 @@ namespace empincrtprim
 
 		public bool PreProcess2()
 		{
-			bool bRetVal=false;
 			try
 			{
 				ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IDataBroker oDataBroker = oSessionManager.GetDataBroker();
 				// This loads the assignment-status, org-unit and status combo lists. They are
 				// output-only segments with multiple instances.
-				bRetVal = ExecuteService("ei_spra_srv_in");
-				return bRetVal;
+				return ExecuteService("ei_spra_srv_in");
 			}
 			catch (Exception oException)
 			{
@@ -998,13 +995,11 @@ namespace empincrtprim
 
 		public bool PreProcess3()
 		{
-			bool bRetVal=false;
 			try
 			{
 				// This fills the header defaults: company, date and time formats, and org unit. It
 				// runs after the combo lists have been loaded by PreProcess2.
-				bRetVal = ExecuteService("ei_spra_srv_fe");
-				return bRetVal;
+				return ExecuteService("ei_spra_srv_fe");
 			}
 			catch (Exception oException)
 			{
@@ -1093,13 +1088,10 @@ namespace empincrtprim
 			XmlElement nodeInitIntf;
 			XmlElement nodeDataIntf;
 			XmlElement nodeCtrlIntf;
-			XmlDocument xmlDocument = new XmlDocument();
 			try
 			{
 				ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				IContext oContext = oSessionManager.GetContextObject();
-                IAuthorizedActivitiesAndOULists htSessionUserDetails = null;
-				htSessionUserDetails = oSessionManager.GetAuthorizedInfoObject();
 				nodeInitIntf = xmlDoc.CreateElement("ii");
 				nodeScreenInfo.AppendChild(nodeInitIntf);
 				nodeInitIntf.SetAttribute("dst","0");
@@ -1147,8 +1139,7 @@ namespace empincrtprim
 								// and the hidden-value list stay paired because both use the same
 								// nLoopCnt.
 								htILBOTasks.Keys.CopyTo(sKeys,1);
-								int nLength = sKeys.Length;
-								for (int nLoopCnt=1; nLoopCnt<nLength; nLoopCnt++)
+								for (int nLoopCnt=1; nLoopCnt<sKeys.Length; nLoopCnt++)
 								{
 									// The hidden view "itk_select_link_hv" holds the task key.
 									// PerformTask reads that key back for "tskstdlink", while the
@@ -1305,8 +1296,6 @@ namespace empincrtprim
 
 		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{
-			string sTaskInPutParams = String.Empty;
-			XmlDocument xmlTaskDoc = new XmlDocument();
 			try
 			{
 				ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];

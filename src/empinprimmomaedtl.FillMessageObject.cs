@@ -25,7 +25,7 @@ namespace empincrtprim
 
 
             }
-            catch (Exception expnobj)
+            catch (Exception)
             {
             }
         }

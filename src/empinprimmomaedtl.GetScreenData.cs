@@ -28,12 +28,10 @@ namespace empincrtprim
 			try
 			{
 				XmlDocument objDocument = nodeScreenInfo.OwnerDocument;
-				XmlDocument xmldom = new XmlDocument();
 				XmlNode nodeIlboInfo, nodeDTInfo, nodeControlInfo;
 
 				Norvano.VW.RT.Web.Core.ISessionManager SessionManager = (Norvano.VW.RT.Web.Core.ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
 				Norvano.VW.RT.Web.Core.IContext Context = SessionManager.GetContextObject();
-				Norvano.VW.RT.Web.Core.IAuthorizedActivitiesAndOULists AuthorizedInfo = SessionManager.GetAuthorizedInfoObject();
 
 				nodeIlboInfo = objDocument.CreateElement("ii");
 				nodeScreenInfo.AppendChild(nodeIlboInfo);

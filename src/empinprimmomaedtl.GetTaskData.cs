@@ -18,8 +18,6 @@ namespace empincrtprim
         public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
         {
            
-            string sMessage = string.Empty;
-            System.Xml.XmlDocument docScreenInfo = new System.Xml.XmlDocument();
             try
             {
                 // The session manager is read from the current HTTP session, so this method only
@@ -31,8 +29,7 @@ namespace empincrtprim
                 // A null nodeScreenInfo fails here, before anything is written.
                 System.Xml.XmlDocument odoc = nodeScreenInfo.OwnerDocument;
                 // The element is created from the node's own OwnerDocument because
-                // XmlNode.AppendChild rejects a node made by a different XmlDocument. Building
-                // "ci" from docScreenInfo would therefore throw when it is appended.
+                // XmlNode.AppendChild rejects a node made by a different XmlDocument.
                 System.Xml.XmlElement nodeControlInfo = odoc.CreateElement("ci");
                 // The "ci" element is attached before any control renders into it. Because of
                 // that, even when a later step throws, the caller's node already holds a "ci"
@@ -44,8 +41,6 @@ namespace empincrtprim
                 // keeps pointing at the element appended above, and all later output goes there
                 // whatever this call does to the reference.
                 ctrlState.UpdateTaskDataState("empinprimmomaedtl", sTabName, sTaskName, "USER", ref nodeScreenInfo);
-
-                //Begin: to get task variables
 
                 sTabName.ToLower();
 

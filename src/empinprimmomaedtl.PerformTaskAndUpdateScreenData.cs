@@ -28,7 +28,6 @@ namespace empincrtprim
 			bool bExecuted = false;
 			IDataBroker oDataBroker;
 			IScreenObjectLauncher oScreenLauncher;
-			IMessage oMessageLog;
 			IContext oContext;
 			ISessionManager oSessionManager;
 			try
@@ -55,7 +54,6 @@ namespace empincrtprim
 				
 				oDataBroker = oSessionManager.GetDataBroker();
 				oScreenLauncher = oSessionManager.GetScreenObjectLauncher();
-				oMessageLog = oSessionManager.GetMessageObject();
 				// The cast is made only for its effect: it throws early if the context object does
 				// not implement IReportManager.
 				_ = (IReportManager)oSessionManager.GetContextObject();
@@ -471,11 +469,9 @@ namespace empincrtprim
 		/// </summary>
 		public bool PreProcess3() 
 		{
-			bool bExecuted = false;
 			try
 			{
-				bExecuted = ExecuteService("ei_aedtl_fetch_srv");				
-				return bExecuted;
+				return ExecuteService("ei_aedtl_fetch_srv");
 			}
 			catch(Exception err)
 			{

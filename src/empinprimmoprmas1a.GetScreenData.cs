@@ -25,8 +25,6 @@ namespace empincrtprim
                 // get document containing this element.
                 XmlDocument xmlTemp = nodeScreenInfo.OwnerDocument;
 
-                XmlDocument CommChangedXML = new XmlDocument();
-
                 XmlElement eleState, eleChanged, eleChild;
 
                 Norvano.VW.RT.Web.Core.IContext ctxt;
@@ -91,8 +89,7 @@ namespace empincrtprim
                             // numbered from 1. With 3 tasks, keys has length 4 and i runs 1 to 3.
                             string[] keys = new string[Ht.Count+1];
                             Ht.Keys.CopyTo(keys,1);
-                            int n =  keys.Length;
-                            for(int i=1; i < n; i++)
+                            for(int i=1; i < keys.Length; i++)
                             {
                                 // Each task is added twice at the same index: the hashtable key
                                 // goes to the "_hv" list and the matching value goes to the

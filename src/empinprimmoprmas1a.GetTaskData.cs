@@ -15,9 +15,6 @@ namespace empincrtprim
       /// </summary>
       public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
       {
-			// sResult and argXmlDOM are never read in this method.
-			string sResult = string.Empty;
-			XmlDocument argXmlDOM=new XmlDocument();			
 	      try
 	      {			
 			// The session must hold an ISessionManager under "SessionManager". If the entry is
@@ -44,8 +41,7 @@ namespace empincrtprim
         
       // ToLower uses the current culture. The tab and task keys below are plain lower-case ASCII,
       // and a null sTabName throws here, inside the try.
-      string switchVariable=sTabName.ToLower();
-      switch(switchVariable)
+      switch(sTabName.ToLower())
       { 
 // This screen has no named tabs, so its tasks are only reached under the empty tab name.
 case "":

@@ -55,7 +55,6 @@ namespace empincrtprim
                 l_iSM = (Norvano.VW.RT.Web.Core.ISessionManager) HttpContext.Current.Session["SessionManager"];
                 l_iDataBkr = l_iSM.GetDataBroker();
                 l_iScrnObjLnchr = l_iSM.GetScreenObjectLauncher();
-                Norvano.VW.RT.Web.Core.IMessage l_iMsgObj = l_iSM.GetMessageObject();
                 // The context object is also cast to a report manager, so it must implement
                 // IReportManager, or the cast throws before any event is handled.
                 l_iRptMgr = (Norvano.VW.RT.Web.Core.IReportManager) l_iSM.GetContextObject();

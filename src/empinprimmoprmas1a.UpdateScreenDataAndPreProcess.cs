@@ -345,13 +345,11 @@ namespace empincrtprim
 		/// </summary>
 		public bool PreProcess3()
 		{
-			bool returnvalue = false;
 			try
 			{
 				// This stage only runs the service and does no transfer, so any data the service
 				// changes stays with the broker until a later transfer.
-				returnvalue = ExecuteService("ei_cpra_srv_fews");
-				return returnvalue;  
+				return ExecuteService("ei_cpra_srv_fews");
 			} // try
 			catch (Exception e)
 			{

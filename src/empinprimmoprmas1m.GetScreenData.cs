@@ -15,7 +15,6 @@ namespace empincrtprim
 		{
 			XmlDocument objXmlDoc = nodeScreenInfo.OwnerDocument;
 			XmlElement objXmlElem;
-			XmlDocument objXmlDocTaskDataState = new XmlDocument();
 			ISessionManager ISessionManagerTemp = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 			IContext IContextTemp = ISessionManagerTemp.GetContextObject();
 			IAuthorizedActivitiesAndOULists IauthorizedactivitiesKeyObject;

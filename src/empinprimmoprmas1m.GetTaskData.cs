@@ -19,8 +19,6 @@ namespace empincrtprim
 		/// </summary>
 		public void GetTaskData(string sTabName,string sTaskName,XmlNode nodeScreenInfo) 
 		{
-			string sApplnLogicName=string.Empty;
-			XmlDocument doc=new XmlDocument();
 
 			try
 			{

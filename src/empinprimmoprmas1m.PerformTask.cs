@@ -52,7 +52,6 @@ namespace empincrtprim
                 oDataBroker = oSessionManager.GetDataBroker();
                 oScreenLauncher = oSessionManager.GetScreenObjectLauncher();
                 
-                IMessage oMessageManager = oSessionManager.GetMessageObject();
                 // The context object is fetched twice: once cast to IReportManager and once as
                 // IContext. The cast throws if the object does not implement IReportManager, and
                 // that happens before any event is handled.

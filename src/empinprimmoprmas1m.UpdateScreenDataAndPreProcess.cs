@@ -591,13 +591,11 @@ namespace empincrtprim
         /// </summary>
         public bool PreProcess3()
         {
-            bool retVal = false;
             try
             {
                 // Unlike PreProcess2, no transfer follows the fetch service here. The result is
                 // returned exactly as the service gives it.
-                retVal = ExecuteService("ei_epra_srv_fews");
-                return retVal;
+                return ExecuteService("ei_epra_srv_fews");
             }
             catch (Exception e)
             {

@@ -811,7 +811,6 @@ namespace empincrtprim
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IDataBroker oDataBroker = oSessionManager.GetDataBroker();
                 IScreenObjectLauncher oScreenObjectLauncher = oSessionManager.GetScreenObjectLauncher();
-                IMessage oMessage = oSessionManager.GetMessageObject();
                 IReportManager oReportManager =(IReportManager)(oSessionManager.GetContextObject());
                 IContext oContext = oSessionManager.GetContextObject();
 
@@ -1147,11 +1146,9 @@ namespace empincrtprim
 
         public bool PreProcess3()
         {
-            bool bFlag = false;
             try
             {
-                bFlag = ExecuteService("ei_aedtl_fetch_srvshs");
-                return bFlag;
+                return ExecuteService("ei_aedtl_fetch_srvshs");
             }
             catch (System.Exception s_e)
             {
@@ -1224,13 +1221,11 @@ namespace empincrtprim
             {
                 //	Initialise
                 System.Xml.XmlDocument xmldocScreenInfo = nodeScreenInfo.OwnerDocument;
-                System.Xml.XmlDocument tempDoc = new System.Xml.XmlDocument();
                 System.Xml.XmlElement xmlIIElement;
                 System.Xml.XmlElement xmlDTIElement;
                 System.Xml.XmlElement xmlCIElement;
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
                 IContext oContext= oSessionManager.GetContextObject();
-                IAuthorizedActivitiesAndOULists oAuth = oSessionManager.GetAuthorizedInfoObject();
                 xmlIIElement = xmldocScreenInfo.CreateElement("ii");
                 nodeScreenInfo.AppendChild(xmlIIElement);
                 xmlIIElement.SetAttribute("dst", "0");
@@ -1263,8 +1258,7 @@ namespace empincrtprim
                         {
                         strSubEventsArray = new string[(SubEventsHash.Count + 1)];
                         SubEventsHash.Keys.CopyTo(strSubEventsArray,1);
-                        int num = strSubEventsArray.Length;
-                        for (i = 1; i < num; i++)
+                        for (i = 1; i < strSubEventsArray.Length; i++)
                         {
                         m_conitk_select_link.AddListItem("itk_select_link_hv", i, strSubEventsArray[i]);
                         m_conitk_select_link.AddListItem("itk_select_link", i, SubEventsHash[strSubEventsArray[i]].ToString());
@@ -1412,8 +1406,6 @@ namespace empincrtprim
 
         public void GetTaskData(string sTabName, string sTaskName, System.Xml.XmlNode nodeScreenInfo)
         {
-            string sServiceName = string.Empty;
-            System.Xml.XmlDocument xmldocTaskData = new System.Xml.XmlDocument();
             try
             {
                 ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
