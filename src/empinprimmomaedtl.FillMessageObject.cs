@@ -13,14 +13,14 @@ namespace empincrtprim
             try
             {
 
-                ISessionManager mm_session_manager;
+                ISessionManager oSessionManager;
                 // Session entry "SessionManager" must already hold an ISessionManager; if it is
                 // absent or there is no HttpContext, the call throws and the catch below drops the
                 // message.
-                mm_session_manager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage mm_message = mm_session_manager.GetMessageObject();
+                oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage oMessage = oSessionManager.GetMessageObject();
                 // Severity is always "5" here, whatever the error.
-                mm_message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 
 
 

@@ -224,12 +224,12 @@ namespace empincrtprim
 						ndControlExtension.InnerXml = ControlExtensionDetails;
 						nodeScreenInfo.AppendChild(ndControlExtension);
 					}
-					string DataDrivenTask=string.Empty;
-					DataDrivenTask = oDDTask.GetDDTDetails("1","HRMSEMPIN", "empincrtprim", "empinprimmomaedtl");
-					if(!string.IsNullOrEmpty(DataDrivenTask))
+					string DataDrivenTaskDetails=string.Empty;
+					DataDrivenTaskDetails = oDDTask.GetDDTDetails("1","HRMSEMPIN", "empincrtprim", "empinprimmomaedtl");
+					if(!string.IsNullOrEmpty(DataDrivenTaskDetails))
 					{
 						XmlElement ndDataDrivenTask = nodeScreenInfo.OwnerDocument.CreateElement("ddt");
-						ndDataDrivenTask.InnerXml = DataDrivenTask;
+						ndDataDrivenTask.InnerXml = DataDrivenTaskDetails;
 						nodeScreenInfo.AppendChild(ndDataDrivenTask);
 					}
 				}

@@ -21,9 +21,9 @@ namespace empincrtprim
 			// sTargetURL is an out parameter, so it is assigned before the try; every early return
 			// and the catch leave it set, empty unless a launch or link fills it.
 			sTargetURL = string.Empty;	
-			string sQuery = string.Empty;
-			string sInParms = string.Empty;
-			string sOutParms = string.Empty;
+			string sReportId = string.Empty;
+			string sReportParamValue = string.Empty;
+			string sReportPath = string.Empty;
 			long dwSubscriberId = 0;
 			bool bExecuted = false;
 			IDataBroker oDataBroker;
@@ -69,10 +69,10 @@ namespace empincrtprim
 						// those controls when the report screen launches.
 						oContext.SetContextValue("SCT_LASTTASK_TYPE", "LINK");
 						dwSubscriberId = oDataBroker.SubscribeLink("empincrtprim", "empinprimmomaedtl", "ezreports", "ezreports", "12429");
-						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sEventDetails, out sQuery, out sInParms, out sOutParms);
-						m_contxtreportid.SetControlValue("txtreportid",sQuery);
-						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue",sInParms);
-						m_contxtreportpath.SetControlValue("txtreportpath",sOutParms);
+						oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sEventDetails, out sReportId, out sReportParamValue, out sReportPath);
+						m_contxtreportid.SetControlValue("txtreportid",sReportId);
+						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue",sReportParamValue);
+						m_contxtreportpath.SetControlValue("txtreportpath",sReportPath);
 
 						oDataBroker.SubscribeData(dwSubscriberId,"reportid",FlowAttribute.flowIn,false,"empinprimmomaedtl","txtreportid","txtreportid");
 						oDataBroker.SubscribeData(dwSubscriberId,"reportparamvalue",FlowAttribute.flowIn,false,"empinprimmomaedtl","txtreportparamvalue","txtreportparamvalue");

@@ -118,10 +118,10 @@ partial class empinprimmomaedtl:IILBO,IContext
   SetContextValue("ICT_ACTIVITYDESCRIPTION","Record Primary Assignment");
   SetContextValue("ICT_ILBOCODE","empinprimmomaedtl");
   SetContextValue("ICT_ILBODESCRIPTION","Maintain Additional Employment Details");
-  // If the session holds no "SessionManager" entry, s is null and the next line throws a
+  // If the session holds no "SessionManager" entry, oSessionManager is null and the next line throws a
   // NullReferenceException, which the catch rewraps as a plain Exception.
-  Norvano.VW.RT.Web.Core.ISessionManager s = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-  Norvano.VW.RT.Web.Core.IContext ctx = s.GetContextObject();
+  Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+  Norvano.VW.RT.Web.Core.IContext ctx = oSessionManager.GetContextObject();
   oCustomURL = new CustomURL();
 	// ctx is passed by ref, so IsCustomised may replace the caller's reference; ctx is not read
 	// again in this constructor.

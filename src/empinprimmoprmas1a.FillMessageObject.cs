@@ -17,8 +17,8 @@ namespace empincrtprim
                 // Throws when there is no current context, the session is off, or the key is
                 // absent. The catch below absorbs each case.
                 ISessionManager iSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage returnmessageObject = iSessionManager.GetMessageObject();
-                returnmessageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMessage oMessage = iSessionManager.GetMessageObject();
+                oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

@@ -29,13 +29,13 @@ namespace empincrtprim
 
                 Norvano.VW.RT.Web.Core.IContext ctxt;
 
-                Norvano.VW.RT.Web.Core.IAuthorizedActivitiesAndOULists soi;
+                Norvano.VW.RT.Web.Core.IAuthorizedActivitiesAndOULists oAuthorizedInfo;
 
-                Norvano.VW.RT.Web.Core.ISessionManager ctx = ((Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"]);
+                Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = ((Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"]);
 
-                ctxt = ctx.GetContextObject();
+                ctxt = oSessionManager.GetContextObject();
 
-                soi = ctx.GetAuthorizedInfoObject();
+                oAuthorizedInfo = oSessionManager.GetAuthorizedInfoObject();
 
                 // add new root element representing GUI information.
                 eleState = xmlTemp.CreateElement("ii");
@@ -122,7 +122,7 @@ namespace empincrtprim
                 // A "t" element is added for each related task the user is not authorized to
                 // navigate to. The "dti" list therefore names the tasks to hide; when every task
                 // is authorized, "dti" is empty.
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecAwdt"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecAwdt"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -132,7 +132,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecCompy"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecCompy"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -142,7 +142,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","COMPNRecECmp"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","COMPNRecECmp"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -152,7 +152,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","PERINRecEOEM"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","PERINRecEOEM"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -162,7 +162,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","UTSTRVewVJob"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","UTSTRVewVJob"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -172,7 +172,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecOfMb"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecOfMb"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -182,7 +182,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecQual"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecQual"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -192,7 +192,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecRwdt"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecRwdt"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -202,7 +202,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINCrtSeco"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINCrtSeco"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -212,7 +212,7 @@ namespace empincrtprim
                 }
                 
                 
-                if (!soi.IsNavigationAuthorized("empincrtprim","EMPINRecTmCd"))
+                if (!oAuthorizedInfo.IsNavigationAuthorized("empincrtprim","EMPINRecTmCd"))
                 {
                 
                 eleChild = xmlTemp.CreateElement("t");
@@ -461,11 +461,11 @@ namespace empincrtprim
 				    // skipped.
 				    try{
                         string strLaunchData = string.Empty;
-					    Plf.Ui.Norvano.Utility.MLLaunchState mlL = new Plf.Ui.Norvano.Utility.MLLaunchState();
-					    strLaunchData =mlL.GetLaunchContent("HRMSEMPIN","empincrtprim","empinprimmoprmas1a",sTabName,null);
+					    Plf.Ui.Norvano.Utility.MLLaunchState oLaunchState = new Plf.Ui.Norvano.Utility.MLLaunchState();
+					    strLaunchData =oLaunchState.GetLaunchContent("HRMSEMPIN","empincrtprim","empinprimmoprmas1a",sTabName,null);
 					    // The launch-state helper is cleared right after its content has been
 					    // read, before the string is parsed.
-					    mlL.Clear();
+					    oLaunchState.Clear();
 					    // A null or empty launch result becomes "", so the "st" node is still
 					    // appended, just empty. The glossary, control-extension and
 					    // data-driven-task nodes, by contrast, are only added when they have

@@ -20,10 +20,10 @@ namespace empincrtprim
 			// The session must hold an ISessionManager under "SessionManager". If the entry is
 			// missing, the call below throws, and the catch block reports it with GetTaskData's
 			// context.
-			ISessionManager argSession=(ISessionManager)HttpContext.Current.Session["SessionManager"];
+			ISessionManager oSessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
 			// The return value is ignored; only the side effect of the call on the session is
 			// relied upon.
-			argSession.GetContextObject();
+			oSessionManager.GetContextObject();
 			XmlDocument objDOM=nodeScreenInfo.OwnerDocument;
 			// Every control for this task renders under this one "ci" element. Anything added to
 			// the response outside it sits beside the controls, not among them.

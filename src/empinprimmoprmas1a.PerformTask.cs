@@ -18,8 +18,8 @@ namespace empincrtprim
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
             sTargetURL = String.Empty;
-            string lc_sUrlParamValue = String.Empty;
             string lc_sReportParamValue = String.Empty;
+            string lc_sReportID = String.Empty;
             string lc_sReportPath = String.Empty;
             long l_lLinkID = 0;
             bool blIsServiceExecuted = false;
@@ -76,9 +76,9 @@ namespace empincrtprim
                         // The report values are worked out from the event details and written into
                         // the three report controls first. The subscriptions that follow read
                         // those controls, so this order must be kept.
-                        oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmoprmas1a", sEventDetails, out lc_sReportParamValue, out lc_sUrlParamValue, out lc_sReportPath);
-                        m_contxtreportid.SetControlValue("txtreportid", lc_sReportParamValue);
-                        m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", lc_sUrlParamValue);
+                        oReportCtrl.PopulateReportParameter(this, "HRMSEMPIN", "empincrtprim", "empinprimmoprmas1a", sEventDetails, out lc_sReportID, out lc_sReportParamValue, out lc_sReportPath);
+                        m_contxtreportid.SetControlValue("txtreportid", lc_sReportID);
+                        m_contxtreportparamvalue.SetControlValue("txtreportparamvalue", lc_sReportParamValue);
                         m_contxtreportpath.SetControlValue("txtreportpath", lc_sReportPath);
                         l_iDataBkr.SubscribeData(l_lLinkID, "reportid", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "txtreportid", "txtreportid");
                         l_iDataBkr.SubscribeData(l_lLinkID, "reportparamvalue", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "txtreportparamvalue", "txtreportparamvalue");
@@ -647,13 +647,13 @@ namespace empincrtprim
                         break;
                 }
             }
-            catch (Exception l_oExceptionMgr)
+            catch (Exception l_oException)
             {
                 // Any exception thrown inside the switch, including a missing "SessionManager"
                 // entry in the session, is caught here. The control id, event name and event
                 // details are written into the message object under code ILBO0009 with the
                 // exception text, and the method returns false rather than rethrowing.
-                FillMessageObject("empinprimmoprmas1a : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", l_oExceptionMgr.Message);
+                FillMessageObject("empinprimmoprmas1a : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", l_oException.Message);
                 lc_bRetVal=false;
             }
             return lc_bRetVal;

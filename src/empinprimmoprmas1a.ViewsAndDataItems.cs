@@ -1,7 +1,6 @@
 using System;
 using System.Web;
-using PLFloader =  Norvano.VW.RT.Web.Core;
-using PLFldms001 =  Plf.Ui.Norvano.Utility;
+using Norvano.VW.RT.Web.Core;
 namespace empincrtprim
 {
 	
@@ -21,8 +20,8 @@ namespace empincrtprim
 				// "SessionManager". This method therefore needs a live HttpContext with that entry
 				// set. Without it, the cast or the next call throws, and the catch below reports
 				// ILBO0003.
-				PLFloader.ISessionManager oDbase = (PLFloader.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				PLFloader.IContext oContext = oDbase.GetContextObject();
+				ISessionManager oSessionManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IContext oContext = oSessionManager.GetContextObject();
 				m_contxtreportid.AddView("txtreportid",false,"char","","");
 				m_contxtreportparamvalue.AddView("txtreportparamvalue",false,"char","","");
 				m_contxtreportpath.AddView("txtreportpath",false,"char","","");

@@ -145,7 +145,7 @@ namespace empincrtprim
 
         #region Constructor
         /// <summary>
-        /// Constructor of Thhis Class, instantiate resources and views
+        /// Constructor of This Class, instantiate resources and views
         /// </summary>
         public empinprimmoprmas1a()
         {

@@ -15,10 +15,10 @@ namespace empincrtprim
 		{
 			try
 			{
-				ISessionManager s = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage t = s.GetMessageObject();
+				ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage oMessage = oSessionManager.GetMessageObject();
 				// The "5" argument is passed as given.
-				t.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				oMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{

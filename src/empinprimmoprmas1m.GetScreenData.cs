@@ -15,10 +15,10 @@ namespace empincrtprim
 		{
 			XmlDocument objXmlDoc = nodeScreenInfo.OwnerDocument;
 			XmlElement objXmlElem;
-			ISessionManager ISessionManagerTemp = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-			IContext IContextTemp = ISessionManagerTemp.GetContextObject();
-			IAuthorizedActivitiesAndOULists IauthorizedactivitiesKeyObject;
-			IauthorizedactivitiesKeyObject = ISessionManagerTemp.GetAuthorizedInfoObject();
+			ISessionManager oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+			IContext oContext = oSessionManager.GetContextObject();
+			IAuthorizedActivitiesAndOULists oAuthorizedInfo;
+			oAuthorizedInfo = oSessionManager.GetAuthorizedInfoObject();
 			//<ctrl_info_attributes>
 
 			objXmlElem = objXmlDoc.CreateElement("ii");
@@ -29,7 +29,7 @@ namespace empincrtprim
 			//<ctrl_info_attributes><ctrl_info_attribute key_value = "attpagestatus" attribute_name= "attpagestatus" attribute_value= "0"/>
 			objXmlElem.SetAttribute("dst", "0");
 			//</ctrl_info_attributes>
-			IContextTemp.SetContextValue("SCT_SETPAGE_STATUS", "0");
+			oContext.SetContextValue("SCT_SETPAGE_STATUS", "0");
 			// Only the empty tab name, meaning the whole screen, is handled. Any other value still
 			// gets the "dti" and "ci" elements and the task data state update, then throws
 			// "Invalid TabName" in the else branch.
@@ -40,9 +40,9 @@ namespace empincrtprim
 				// The help task type is taken from the session's last task only when this screen
 				// has a parent and has no help type of its own yet, so a value set on an earlier
 				// call is kept.
-				if ((string)IContextTemp.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
+				if ((string)oContext.GetContextValue("SCT_LASTTASK_TYPE") == "HELP" && GetContextValue("ICT_PARENTILBO") != null && GetContextValue("ICT_HELPTASK_TYPE") == null)
 				{
-					SetContextValue("ICT_HELPTASK_TYPE", IContextTemp.GetContextValue("SCT_LASTTASK_TYPE"));
+					SetContextValue("ICT_HELPTASK_TYPE", oContext.GetContextValue("SCT_LASTTASK_TYPE"));
 				}
 				if ((string)GetContextValue("ICT_HELPTASK_TYPE") == "HELP")
 				{
@@ -50,7 +50,7 @@ namespace empincrtprim
 					objXmlElem.SetAttribute("ttype", "HELP");
 					// Clear the session's last task type once it is used, so the next screen
 					// opened does not also start in help mode.
-					IContextTemp.SetContextValue("SCT_LASTTASK_TYPE", "");
+					oContext.SetContextValue("SCT_LASTTASK_TYPE", "");
 				}
 				else
 				{
@@ -67,7 +67,7 @@ namespace empincrtprim
 					Hashtable oDlinkTasks = new Hashtable();
 					// The login language is cast to string and then ToString is called on it, so a
 					// missing SCT_LOGINLANGID throws here and is rethrown by the outer catch.
-					oDlinkTasks = oDlink.GetIlboTasks("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", ((string)IContextTemp.GetContextValue("SCT_LOGINLANGID")).ToString(), string.Empty);
+					oDlinkTasks = oDlink.GetIlboTasks("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", ((string)oContext.GetContextValue("SCT_LOGINLANGID")).ToString(), string.Empty);
 					if (oDlinkTasks != null && oDlinkTasks.Count > 0)
 					{
 				    
@@ -89,7 +89,7 @@ namespace empincrtprim
 				    
 					}
 			
-					XmlNode nodeIlboTasksData = oDlink.GetIlboTaskData("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", ((string)IContextTemp.GetContextValue("SCT_LOGINLANGID")).ToString(), string.Empty);
+					XmlNode nodeIlboTasksData = oDlink.GetIlboTaskData("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", ((string)oContext.GetContextValue("SCT_LOGINLANGID")).ToString(), string.Empty);
 					if (nodeIlboTasksData != null)
 					{
 						XmlElement objXmlElemIlboTasksData = nodeScreenInfo.OwnerDocument.CreateElement("dlink");
@@ -106,28 +106,28 @@ namespace empincrtprim
 			objXmlElem = objXmlDoc.CreateElement("dti");
 			nodeScreenInfo.AppendChild(objXmlElem);
 			//<disabled_tabs><disabled_tab name = "LCompanyEd">
-			if (!(IauthorizedactivitiesKeyObject.IsNavigationAuthorized("empincrtprim", "EMPINRecEmPr")))
+			if (!(oAuthorizedInfo.IsNavigationAuthorized("empincrtprim", "EMPINRecEmPr")))
 			{
 				XmlElement objXmlElem_LCOMPANYED = objXmlDoc.CreateElement("t");
 				objXmlElem_LCOMPANYED.SetAttribute("n", "EMPINCPrimRecEmPrEd");
 				objXmlElem.AppendChild(objXmlElem_LCOMPANYED);
 			}
 			//<disabled_tabs><disabled_tab name = "LLEOEMED">
-			if (!(IauthorizedactivitiesKeyObject.IsNavigationAuthorized("empincrtprim", "PERINRecEOEM")))
+			if (!(oAuthorizedInfo.IsNavigationAuthorized("empincrtprim", "PERINRecEOEM")))
 			{
 				XmlElement objXmlElem_LLEOEMED = objXmlDoc.CreateElement("t");
 				objXmlElem_LLEOEMED.SetAttribute("n", "EMPINCPrimLEOEMEd");
 				objXmlElem.AppendChild(objXmlElem_LLEOEMED);
 			}
 			//<disabled_tabs><disabled_tab name = "LMEMPRMASTERED">
-			if (!(IauthorizedactivitiesKeyObject.IsNavigationAuthorized("empincrtprim", "PERINRecMAst")))
+			if (!(oAuthorizedInfo.IsNavigationAuthorized("empincrtprim", "PERINRecMAst")))
 			{
 				XmlElement objXmlElem_LMEMPRMASTERED = objXmlDoc.CreateElement("t");
 				objXmlElem_LMEMPRMASTERED.SetAttribute("n", "EMPINCPrimRecMAstEd");
 				objXmlElem.AppendChild(objXmlElem_LMEMPRMASTERED);
 			}
 			//<disabled_tabs><disabled_tab name = "LGENVAllHierrarchyJobSuccessor">
-			if (!(IauthorizedactivitiesKeyObject.IsNavigationAuthorized("empincrtprim", "UTSTRVewVJob")))
+			if (!(oAuthorizedInfo.IsNavigationAuthorized("empincrtprim", "UTSTRVewVJob")))
 			{
 				XmlElement objXmlElem_LGENVALLHIERRARCHYJOBSUCCESSOR = objXmlDoc.CreateElement("t");
 				objXmlElem_LGENVALLHIERRARCHYJOBSUCCESSOR.SetAttribute("n", "EMPINCPrimLJoVe");
@@ -296,7 +296,7 @@ namespace empincrtprim
 
 					string Glossary_content = string.Empty;
 					Plf.Ui.Norvano.Utility.Glossary glossobj = new Plf.Ui.Norvano.Utility.Glossary();
-					Glossary_content = glossobj.GetGlossaryContent("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", sTabName, (string)IContextTemp.GetContextValue("SCT_LOGINLANGID"), null);
+					Glossary_content = glossobj.GetGlossaryContent("HRMSEMPIN", "empincrtprim", "empinprimmoprmas1m", sTabName, (string)oContext.GetContextValue("SCT_LOGINLANGID"), null);
 					glossobj.Clear();
 					// The "glossary" element is appended only when there is content.
 					if (!string.IsNullOrEmpty(Glossary_content))

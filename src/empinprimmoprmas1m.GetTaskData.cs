@@ -25,8 +25,8 @@ namespace empincrtprim
 				// The session entry is cast without a check. If "SessionManager" is missing from
 				// the session, the cast gives null and the next line throws a
 				// NullReferenceException, which the catch below logs and re-raises.
-				ISessionManager m_objSessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IContext objGV_MenuContext =m_objSessionManager.GetContextObject();
+				ISessionManager oSessionManager=(ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IContext oContext =oSessionManager.GetContextObject();
 				// The new element must come from the document that owns nodeScreenInfo. System.Xml
 				// refuses to append a node created by a different XmlDocument and throws
 				// ArgumentException.

@@ -55,7 +55,7 @@ namespace empincrtprim
                 // The context object is fetched twice: once cast to IReportManager and once as
                 // IContext. The cast throws if the object does not implement IReportManager, and
                 // that happens before any event is handled.
-                IReportManager oReportManger = (IReportManager)oSessionManager.GetContextObject();
+                IReportManager oReportManager = (IReportManager)oSessionManager.GetContextObject();
                 oContext = oSessionManager.GetContextObject();
             
                 // Every case first records SCT_LASTTASK_TYPE as LINK, TRANS, UI or HELP, then does

@@ -346,13 +346,13 @@ public long GetDataItemInstances(String sLinkID, String sDataItemName)
 			try
 			{
 				// Reads the session manager from the ASP.NET session. If the "SessionManager"
-				// entry is missing, sessn is null and the next line throws a
+				// entry is missing, oSessionManager is null and the next line throws a
 				// NullReferenceException. That exception is caught below and reported as ILBO0003,
 				// so no views are registered at all.
-				Norvano.VW.RT.Web.Core.ISessionManager sessn = (Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
+				Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
 		        // The context is fetched once and reused for every precision lookup below. It must
 		        // exist before any numeric view is added.
-		        Norvano.VW.RT.Web.Core.IContext context = sessn.GetContextObject();
+		        Norvano.VW.RT.Web.Core.IContext context = oSessionManager.GetContextObject();
 				
 				m_contxtreportid.AddView("txtreportid", false, "char", String.Empty, String.Empty );
 				m_contxtreportparamvalue.AddView("txtreportparamvalue", false, "char", String.Empty, String.Empty );
