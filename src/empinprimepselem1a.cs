@@ -962,7 +962,7 @@ namespace empincrtprim
 					IDataBroker oDataBroker = oSessionManager.GetDataBroker();
 					// A failure of the inbound transfer is ignored on purpose. The screen still
 					// loads and PreProcess1 always returns true unless clearing the state throws.
-					oDataBroker.Transfer(TransferDirection.IN, "empincrtprim", "empinprimepselem1a");
+					oDataBroker.Transfer(TransferDirection.In, "empincrtprim", "empinprimepselem1a");
 				}
 				catch (Exception)
 				{

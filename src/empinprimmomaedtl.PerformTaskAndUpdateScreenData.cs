@@ -420,10 +420,10 @@ namespace empincrtprim
 
 				// The first transfer lets its error propagate. The repeated transfer swallows its
 				// own exceptions, so only the first one can fail this step.
-				oDataBroker.Transfer(TransferDirection.I2IBOExesrvOB, "empincrtprim", "empinprimmomaedtl");	
+				oDataBroker.Transfer(TransferDirection.In, "empincrtprim", "empinprimmomaedtl");	
 				try
 				{
-					oDataBroker.Transfer(TransferDirection.I2IBOExesrvOB, "empincrtprim", "empinprimmomaedtl");
+					oDataBroker.Transfer(TransferDirection.In, "empincrtprim", "empinprimmomaedtl");
 				}
 				catch(Exception){}
 				return true;
@@ -451,7 +451,7 @@ namespace empincrtprim
 				oSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
 				oDataBroker = oSessionManager.GetDataBroker();
 				bExecuted = ExecuteService("ei_aedtl_init_srv");
-				oDataBroker.Transfer(TransferDirection.I2IBOExesrvOB, "empincrtprim", "empinprimmomaedtl");
+				oDataBroker.Transfer(TransferDirection.In, "empincrtprim", "empinprimmomaedtl");
 				return bExecuted;
 			}
 			catch(Exception err)

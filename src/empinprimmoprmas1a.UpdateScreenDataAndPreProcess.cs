@@ -279,9 +279,9 @@ namespace empincrtprim
 
 
 		/// <summary>
-		/// Prepares the screen by clearing saved control state and pushing data out through the
-		/// session's data broker. The session must hold a "SessionManager" entry, or the cast or
-		/// the call on it fails.
+		/// Prepares the screen by clearing saved control state and taking the link data that the
+		/// session's data broker holds for it. The session must hold a "SessionManager" entry, or
+		/// the cast or the call on it fails.
 		/// </summary>
 		public bool PreProcess1()
 		{
@@ -297,11 +297,11 @@ namespace empincrtprim
 				IDataBroker dataBroker;
 				ISessionManager sessionmanager =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				dataBroker = sessionmanager.GetDataBroker();
-				dataBroker.Transfer(TransferDirection.Out,"empincrtprim","empinprimmoprmas1a");				
-				// This repeats the outbound transfer but discards any exception, so a failure here
+				dataBroker.Transfer(TransferDirection.In,"empincrtprim","empinprimmoprmas1a");				
+				// This repeats the transfer but discards any exception, so a failure here
 				// never stops PreProcess1 from returning true. A failure in the call above is
 				// still reported as ILBO0011.
-				try{dataBroker.Transfer(TransferDirection.Out,"empincrtprim","empinprimmoprmas1a");}catch(Exception){}
+				try{dataBroker.Transfer(TransferDirection.In,"empincrtprim","empinprimmoprmas1a");}catch(Exception){}
 				return true;  
 			} // try
 			catch (Exception e)
@@ -313,8 +313,9 @@ namespace empincrtprim
 
 
 		/// <summary>
-		/// Runs the initialisation service and then transfers data out. It returns false if the
-		/// service reports failure, and errors are reported as ILBO0012 before being rethrown.
+		/// Runs the initialisation service and then takes the link data held for the screen. It
+		/// returns false if the service reports failure, and errors are reported as ILBO0012
+		/// before being rethrown.
 		/// </summary>
 		public bool PreProcess2()
 		{
@@ -324,11 +325,11 @@ namespace empincrtprim
 				IDataBroker dataBroker;
 				ISessionManager sessionmanager =(ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				dataBroker = sessionmanager.GetDataBroker();
-				// The init service runs before the outbound transfer, so the transfer carries the
-				// data as the service has just left it. The method's result is the service's own
-				// result, not the transfer's.
+				// The init service runs before the transfer, so link data handed over by the
+				// transfer lands on top of what the service filled in. The method's result is the
+				// service's own result, not the transfer's.
 				returnvalue = ExecuteService("ei_cpra_srvinitws");
-				dataBroker.Transfer(TransferDirection.Out,"empincrtprim","empinprimmoprmas1a");
+				dataBroker.Transfer(TransferDirection.In,"empincrtprim","empinprimmoprmas1a");
 				return returnvalue;  
 			} // try
 			catch (Exception e)
@@ -347,8 +348,7 @@ namespace empincrtprim
 		{
 			try
 			{
-				// This stage only runs the service and does no transfer, so any data the service
-				// changes stays with the broker until a later transfer.
+				// This stage only runs the service and does no transfer.
 				return ExecuteService("ei_cpra_srv_fews");
 			} // try
 			catch (Exception e)

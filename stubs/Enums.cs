@@ -35,9 +35,6 @@ namespace Norvano.VW.RT.Web.Core
     public enum TransferDirection
     {
         In = 0,
-        IN = 0,
-        Out = 0,
-        I2IBOExesrvOB = 0,
     }
 }
 
