@@ -169,76 +169,76 @@ partial class empinprimmomaedtl:IILBO,IContext
 		try
 		{
 			
-			// The control type chosen here (HText, GridColumn, NComboBox, LongText) decides how
+			// The control type chosen here (Edit, DisplayOnly, Combo, LongText) decides how
 			// the framework treats the value, so a field moved between a grid and a combo needs
 			// its type changed here too.
-			this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_contxtreportid.SetIdentity("reportid", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_contxtreportpath.SetIdentity("reportpath", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_concilboassgnno.SetIdentity("cilboassgnno", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilbobenstat.SetIdentity("cilbobenstat", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbobnsch.SetIdentity("cilbobnsch", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbocommagent.SetIdentity("cilbocommagent", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbocontstat.SetIdentity("cilbocontstat", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbodetefffrom.SetIdentity("cilbodetefffrom", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilbodeteffto.SetIdentity("cilbodeteffto", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilbodivstat.SetIdentity("cilbodivstat", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbodomwork.SetIdentity("cilbodomwork", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbodtformat.SetIdentity("cilbodtformat", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilboempcode.SetIdentity("cilboempcode", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilboempltype.SetIdentity("cilboempltype", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilboempname.SetIdentity("cilboempname", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilboemptype.SetIdentity("cilboemptype", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbohistorygt.SetIdentity("cilbohistorygt", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilbohldpuboffice.SetIdentity("cilbohldpuboffice", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbohralocn.SetIdentity("cilbohralocn", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbojobcls.SetIdentity("cilbojobcls", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbojobtype.SetIdentity("cilbojobtype", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilboline.SetIdentity("cilboline", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_concilbolvsch.SetIdentity("cilbolvsch", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbomodioption.SetIdentity("cilbomodioption", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbonewefffrom.SetIdentity("cilbonewefffrom", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_concilboprocess.SetIdentity("cilboprocess", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilboptreg.SetIdentity("cilboptreg", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilborctstat.SetIdentity("cilborctstat", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilboschedule.SetIdentity("cilboschedule", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbosection.SetIdentity("cilbosection", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_concilbosectiondesc.SetIdentity("cilbosectiondesc", Norvano.VW.RT.Web.Controls.ControlType.GridColumn);
-			this.m_concilboshift.SetIdentity("cilboshift", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbotanloc.SetIdentity("cilbotanloc", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbouserdefined1.SetIdentity("cilbouserdefined1", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbouserdefined2.SetIdentity("cilbouserdefined2", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbouserdefined3.SetIdentity("cilbouserdefined3", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilbouserdefined4.SetIdentity("cilbouserdefined4", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_concilboworktype.SetIdentity("cilboworktype", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
-			this.m_conhdnempngou.SetIdentity("hdnempngou", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdngrlinfo.SetIdentity("hdngrlinfo", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdnguid.SetIdentity("hdnguid", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdnmodioption.SetIdentity("hdnmodioption", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdnstatinfo.SetIdentity("hdnstatinfo", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conhdntimestamp.SetIdentity("hdntimestamp", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_date_01.SetIdentity("itk_date_01", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_date_02.SetIdentity("itk_date_02", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", Norvano.VW.RT.Web.Controls.ControlType.HText);
+			this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_contxtreportid.SetIdentity("reportid", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_contxtreportpath.SetIdentity("reportpath", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_concilboassgnno.SetIdentity("cilboassgnno", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilbobenstat.SetIdentity("cilbobenstat", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbobnsch.SetIdentity("cilbobnsch", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbocommagent.SetIdentity("cilbocommagent", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbocontstat.SetIdentity("cilbocontstat", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbodetefffrom.SetIdentity("cilbodetefffrom", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilbodeteffto.SetIdentity("cilbodeteffto", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilbodivstat.SetIdentity("cilbodivstat", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbodomwork.SetIdentity("cilbodomwork", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbodtformat.SetIdentity("cilbodtformat", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilboempcode.SetIdentity("cilboempcode", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilboempltype.SetIdentity("cilboempltype", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilboempname.SetIdentity("cilboempname", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilboemptype.SetIdentity("cilboemptype", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbohistorygt.SetIdentity("cilbohistorygt", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilbohldpuboffice.SetIdentity("cilbohldpuboffice", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbohralocn.SetIdentity("cilbohralocn", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbojobcls.SetIdentity("cilbojobcls", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbojobtype.SetIdentity("cilbojobtype", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilboline.SetIdentity("cilboline", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_concilbolvsch.SetIdentity("cilbolvsch", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbomodioption.SetIdentity("cilbomodioption", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbonewefffrom.SetIdentity("cilbonewefffrom", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_concilboprocess.SetIdentity("cilboprocess", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilboptreg.SetIdentity("cilboptreg", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilborctstat.SetIdentity("cilborctstat", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilboschedule.SetIdentity("cilboschedule", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbosection.SetIdentity("cilbosection", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_concilbosectiondesc.SetIdentity("cilbosectiondesc", Norvano.VW.RT.Web.Controls.ControlType.DisplayOnly);
+			this.m_concilboshift.SetIdentity("cilboshift", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbotanloc.SetIdentity("cilbotanloc", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbouserdefined1.SetIdentity("cilbouserdefined1", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbouserdefined2.SetIdentity("cilbouserdefined2", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbouserdefined3.SetIdentity("cilbouserdefined3", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilbouserdefined4.SetIdentity("cilbouserdefined4", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_concilboworktype.SetIdentity("cilboworktype", Norvano.VW.RT.Web.Controls.ControlType.Combo);
+			this.m_conhdnempngou.SetIdentity("hdnempngou", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdngrlinfo.SetIdentity("hdngrlinfo", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdnguid.SetIdentity("hdnguid", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdnmodioption.SetIdentity("hdnmodioption", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdnstatinfo.SetIdentity("hdnstatinfo", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conhdntimestamp.SetIdentity("hdntimestamp", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_date_01.SetIdentity("itk_date_01", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_date_02.SetIdentity("itk_date_02", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", Norvano.VW.RT.Web.Controls.ControlType.Edit);
 			// itk_longtext_01 and itk_text_01 are LongText while the other itk_text_ fields are
-			// HText; keep those types when adding similar fields.
+			// Edit; keep those types when adding similar fields.
 			this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", Norvano.VW.RT.Web.Controls.ControlType.LongText);
-			this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_select_link.SetIdentity("itk_select_link", Norvano.VW.RT.Web.Controls.ControlType.NComboBox);
+			this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_select_link.SetIdentity("itk_select_link", Norvano.VW.RT.Web.Controls.ControlType.Combo);
 			this.m_conitk_text_01.SetIdentity("itk_text_01", Norvano.VW.RT.Web.Controls.ControlType.LongText);
-			this.m_conitk_text_02.SetIdentity("itk_text_02", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_text_03.SetIdentity("itk_text_03", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_text_04.SetIdentity("itk_text_04", Norvano.VW.RT.Web.Controls.ControlType.HText);
-			this.m_conitk_text_05.SetIdentity("itk_text_05", Norvano.VW.RT.Web.Controls.ControlType.HText);
+			this.m_conitk_text_02.SetIdentity("itk_text_02", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_text_03.SetIdentity("itk_text_03", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_text_04.SetIdentity("itk_text_04", Norvano.VW.RT.Web.Controls.ControlType.Edit);
+			this.m_conitk_text_05.SetIdentity("itk_text_05", Norvano.VW.RT.Web.Controls.ControlType.Edit);
 		}
 		catch(Exception e)
 		{

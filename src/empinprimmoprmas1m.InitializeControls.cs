@@ -15,32 +15,32 @@ namespace empincrtprim
 		{
 			try
 			{
-				this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", ControlType.Text);
+				this.plfrt_glv_ctrlpublish.SetIdentity("plfrt_glv_ctrlpublish", ControlType.Edit);
 				// The identity string is written out per control, not derived from the field name.
 				// For example, m_contxtreportid registers as "reportid" but m_contxtcsou as
 				// "txtcsou". Renaming a field leaves its identity unchanged, and changing a string
 				// changes the identity.
-				this.m_contxtreportid.SetIdentity("reportid", ControlType.Text);
-				this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", ControlType.Text);
-				this.m_contxtreportpath.SetIdentity("reportpath", ControlType.Text);
+				this.m_contxtreportid.SetIdentity("reportid", ControlType.Edit);
+				this.m_contxtreportparamvalue.SetIdentity("reportparamvalue", ControlType.Edit);
+				this.m_contxtreportpath.SetIdentity("reportpath", ControlType.Edit);
 				this.m_concilboassgnno.SetIdentity("cilboassgnno", ControlType.ReadOnly);
-				this.m_concilboassignmenttype.SetIdentity("cilboassignmenttype", ControlType.Predefine);
+				this.m_concilboassignmenttype.SetIdentity("cilboassignmenttype", ControlType.Combo);
 				this.m_concilboauthstatus.SetIdentity("cilboauthstatus", ControlType.ReadOnly);
 				this.m_concilboautpystmappvalid.SetIdentity("cilboautpystmappvalid", ControlType.ReadOnly);
-				this.m_concilbobusinessunit.SetIdentity("cilbobusinessunit", ControlType.Predefine);
-				this.m_concilbocombograde.SetIdentity("cilbocombograde", ControlType.Predefine);
-				this.m_concilbocombogradeset.SetIdentity("cilbocombogradeset", ControlType.Predefine);
-				this.m_concilbocombounit.SetIdentity("cilbocombounit", ControlType.Predefine);
-				this.m_concilbocomments.SetIdentity("cilbocomments", ControlType.Text);
+				this.m_concilbobusinessunit.SetIdentity("cilbobusinessunit", ControlType.Combo);
+				this.m_concilbocombograde.SetIdentity("cilbocombograde", ControlType.Combo);
+				this.m_concilbocombogradeset.SetIdentity("cilbocombogradeset", ControlType.Combo);
+				this.m_concilbocombounit.SetIdentity("cilbocombounit", ControlType.Combo);
+				this.m_concilbocomments.SetIdentity("cilbocomments", ControlType.Edit);
 				this.m_concilbocostcentercode.SetIdentity("cilbocostcentercode", ControlType.ReadOnly);
 				this.m_concilbocostcenterdesc.SetIdentity("cilbocostcenterdesc", ControlType.ReadOnly);
 				this.m_concilbodateformat.SetIdentity("cilbodateformat", ControlType.ReadOnly);
 				this.m_concilbodateofjoining.SetIdentity("cilbodateofjoining", ControlType.ReadOnly);
-				this.m_concilbodepartmentcode.SetIdentity("cilbodepartmentcode", ControlType.Text);
+				this.m_concilbodepartmentcode.SetIdentity("cilbodepartmentcode", ControlType.Edit);
 				this.m_concilbodepartmentdesc.SetIdentity("cilbodepartmentdesc", ControlType.ReadOnly);
-				this.m_concilbodescription.SetIdentity("cilbodescription", ControlType.Text);
+				this.m_concilbodescription.SetIdentity("cilbodescription", ControlType.Edit);
 				this.m_concilbodivision.SetIdentity("cilbodivision", ControlType.ReadOnly);
-				this.m_concilboeeoclass.SetIdentity("cilboeeoclass", ControlType.Predefine);
+				this.m_concilboeeoclass.SetIdentity("cilboeeoclass", ControlType.Combo);
 				this.m_concilboefffromdate.SetIdentity("cilboefffromdate", ControlType.ReadOnly);
 				this.m_concilboefffromtime.SetIdentity("cilboefffromtime", ControlType.ReadOnly);
 				this.m_concilboefftodate.SetIdentity("cilboefftodate", ControlType.ReadOnly);
@@ -48,20 +48,20 @@ namespace empincrtprim
 				this.m_concilboempcode.SetIdentity("cilboempcode", ControlType.ReadOnly);
 				this.m_concilboemployeeasset.SetIdentity("cilboemployeeasset", ControlType.ReadOnly);
 				this.m_concilboemployeestatus.SetIdentity("cilboemployeestatus", ControlType.ReadOnly);
-				this.m_concilboemploymentunit.SetIdentity("cilboemploymentunit", ControlType.Predefine);
+				this.m_concilboemploymentunit.SetIdentity("cilboemploymentunit", ControlType.Combo);
 				this.m_concilboempname.SetIdentity("cilboempname", ControlType.ReadOnly);
-				this.m_concilboflsa.SetIdentity("cilboflsa", ControlType.Predefine);
-				this.m_concilbofte.SetIdentity("cilbofte", ControlType.Text);
-				this.m_concilbofullparttime.SetIdentity("cilbofullparttime", ControlType.Predefine);
+				this.m_concilboflsa.SetIdentity("cilboflsa", ControlType.Combo);
+				this.m_concilbofte.SetIdentity("cilbofte", ControlType.Edit);
+				this.m_concilbofullparttime.SetIdentity("cilbofullparttime", ControlType.Combo);
 				this.m_concilbogrdpysetmapgt.SetIdentity("cilbogrdpysetmapgt", ControlType.ReadOnly);
-				this.m_concilbogroup.SetIdentity("cilbogroup", ControlType.Predefine);
-				this.m_concilbohierarchychain.SetIdentity("cilbohierarchychain", ControlType.Text);
+				this.m_concilbogroup.SetIdentity("cilbogroup", ControlType.Combo);
+				this.m_concilbohierarchychain.SetIdentity("cilbohierarchychain", ControlType.Edit);
 				this.m_concilbohierarchychaindesc.SetIdentity("cilbohierarchychaindesc", ControlType.ReadOnly);
-				this.m_concilbohierarchyshortdesc.SetIdentity("cilbohierarchyshortdesc", ControlType.Predefine);
+				this.m_concilbohierarchyshortdesc.SetIdentity("cilbohierarchyshortdesc", ControlType.Combo);
 				this.m_concilbohistorygt.SetIdentity("cilbohistorygt", ControlType.ReadOnly);
-				this.m_concilbohrs.SetIdentity("cilbohrs", ControlType.Text);
-				this.m_concilbojobclassification.SetIdentity("cilbojobclassification", ControlType.Predefine);
-				this.m_concilbojobcode.SetIdentity("cilbojobcode", ControlType.Text);
+				this.m_concilbohrs.SetIdentity("cilbohrs", ControlType.Edit);
+				this.m_concilbojobclassification.SetIdentity("cilbojobclassification", ControlType.Combo);
+				this.m_concilbojobcode.SetIdentity("cilbojobcode", ControlType.Edit);
 				this.m_concilbojobdesc.SetIdentity("cilbojobdesc", ControlType.ReadOnly);
 				this.m_concilbojobdescription.SetIdentity("cilbojobdescription", ControlType.ReadOnly);
 				this.m_concilbojobfamilydesc.SetIdentity("cilbojobfamilydesc", ControlType.ReadOnly);
@@ -70,22 +70,22 @@ namespace empincrtprim
 				this.m_concilbolabelsiccode.SetIdentity("cilbolabelsiccode", ControlType.ReadOnly);
 				this.m_concilbomarkfordeletion.SetIdentity("cilbomarkfordeletion", ControlType.Check);
 				this.m_concilbomedchkrequired.SetIdentity("cilbomedchkrequired", ControlType.Check);
-				this.m_concilbomedicalcheckrequirements.SetIdentity("cilbomedicalcheckrequirements", ControlType.Text);
+				this.m_concilbomedicalcheckrequirements.SetIdentity("cilbomedicalcheckrequirements", ControlType.Edit);
 				this.m_concilbomobility.SetIdentity("cilbomobility", ControlType.Check);
-				this.m_concilbomodificationoption.SetIdentity("cilbomodificationoption", ControlType.Predefine);
-				this.m_concilbonewefffrmdate.SetIdentity("cilbonewefffrmdate", ControlType.Text);
+				this.m_concilbomodificationoption.SetIdentity("cilbomodificationoption", ControlType.Combo);
+				this.m_concilbonewefffrmdate.SetIdentity("cilbonewefffrmdate", ControlType.Edit);
 				this.m_concilbonewefffromtime.SetIdentity("cilbonewefffromtime", ControlType.ReadOnly);
-				this.m_concilbopositioncode2.SetIdentity("cilbopositioncode2", ControlType.Text);
+				this.m_concilbopositioncode2.SetIdentity("cilbopositioncode2", ControlType.Edit);
 				this.m_concilbopositiondesc.SetIdentity("cilbopositiondesc", ControlType.ReadOnly);
 				this.m_concilboprobationexcep.SetIdentity("cilboprobationexcep", ControlType.ReadOnly);
-				this.m_concilboreasonchangeinassgn.SetIdentity("cilboreasonchangeinassgn", ControlType.Predefine);
+				this.m_concilboreasonchangeinassgn.SetIdentity("cilboreasonchangeinassgn", ControlType.Combo);
 				this.m_concilborecruitedfor.SetIdentity("cilborecruitedfor", ControlType.ReadOnly);
-				this.m_concilboregulatoryregion.SetIdentity("cilboregulatoryregion", ControlType.Predefine);
+				this.m_concilboregulatoryregion.SetIdentity("cilboregulatoryregion", ControlType.Combo);
 				this.m_concilborejreason.SetIdentity("cilborejreason", ControlType.ReadOnly);
-				this.m_concilbosalariedhourly.SetIdentity("cilbosalariedhourly", ControlType.Predefine);
-				this.m_concilbosiccode.SetIdentity("cilbosiccode", ControlType.Text);
-				this.m_concilbosuprassgnno.SetIdentity("cilbosuprassgnno", ControlType.Text);
-				this.m_concilbosuprcode.SetIdentity("cilbosuprcode", ControlType.Text);
+				this.m_concilbosalariedhourly.SetIdentity("cilbosalariedhourly", ControlType.Combo);
+				this.m_concilbosiccode.SetIdentity("cilbosiccode", ControlType.Edit);
+				this.m_concilbosuprassgnno.SetIdentity("cilbosuprassgnno", ControlType.Edit);
+				this.m_concilbosuprcode.SetIdentity("cilbosuprcode", ControlType.Edit);
 				this.m_concilbosuprfunction.SetIdentity("cilbosuprfunction", ControlType.ReadOnly);
 				this.m_concilbosuprjob.SetIdentity("cilbosuprjob", ControlType.ReadOnly);
 				this.m_concilbosuprname.SetIdentity("cilbosuprname", ControlType.ReadOnly);
@@ -93,51 +93,51 @@ namespace empincrtprim
 				this.m_concilbotimeformat.SetIdentity("cilbotimeformat", ControlType.ReadOnly);
 				this.m_concilbotimeofjoining.SetIdentity("cilbotimeofjoining", ControlType.ReadOnly);
 				this.m_concilbotipped.SetIdentity("cilbotipped", ControlType.Check);
-				this.m_concilbounionaffl.SetIdentity("cilbounionaffl", ControlType.Predefine);
-				this.m_concilboworkerscompcode.SetIdentity("cilboworkerscompcode", ControlType.Text);
-				this.m_concilboworkexp.SetIdentity("cilboworkexp", ControlType.Text);
-				this.m_concilboworkexpunits.SetIdentity("cilboworkexpunits", ControlType.Predefine);
-				this.m_concilboworkingcondition.SetIdentity("cilboworkingcondition", ControlType.Predefine);
-				this.m_concilboworkplace.SetIdentity("cilboworkplace", ControlType.Predefine);
-				// The hdn controls are registered with the same ControlType.Text as visible text
+				this.m_concilbounionaffl.SetIdentity("cilbounionaffl", ControlType.Combo);
+				this.m_concilboworkerscompcode.SetIdentity("cilboworkerscompcode", ControlType.Edit);
+				this.m_concilboworkexp.SetIdentity("cilboworkexp", ControlType.Edit);
+				this.m_concilboworkexpunits.SetIdentity("cilboworkexpunits", ControlType.Combo);
+				this.m_concilboworkingcondition.SetIdentity("cilboworkingcondition", ControlType.Combo);
+				this.m_concilboworkplace.SetIdentity("cilboworkplace", ControlType.Combo);
+				// The hdn controls are registered with the same ControlType.Edit as visible text
 				// fields. Nothing in this call marks them as hidden.
-				this.m_conhdnbenefitrelatedinfo.SetIdentity("hdnbenefitrelatedinfo", ControlType.Text);
-				this.m_conhdnclusterheadhierarchypoint.SetIdentity("hdnclusterheadhierarchypoint", ControlType.Text);
-				this.m_conhdnclusterheadjobattributes.SetIdentity("hdnclusterheadjobattributes", ControlType.Text);
-				this.m_conhdnclustheadorgnattrib.SetIdentity("hdnclustheadorgnattrib", ControlType.Text);
-				this.m_conhdnempngou.SetIdentity("hdnempngou", ControlType.Text);
-				this.m_conhdnguid.SetIdentity("hdnguid", ControlType.Text);
-				this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", ControlType.Text);
-				this.m_conhdnhierchycode.SetIdentity("hdnhierchycode", ControlType.Text);
-				this.m_conhdnhierchyshortdesc.SetIdentity("hdnhierchyshortdesc", ControlType.Text);
-				this.m_conhdnlaunchcontext.SetIdentity("hdnlaunchcontext", ControlType.Text);
-				this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", ControlType.Text);
-				this.m_conhdnposncode.SetIdentity("hdnposncode", ControlType.Text);
-				this.m_conhdnposnctrlid.SetIdentity("hdnposnctrlid", ControlType.Text);
-				this.m_conhdnreportingto.SetIdentity("hdnreportingto", ControlType.Text);
-				this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", ControlType.Text);
-				this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", ControlType.Text);
-				this.m_conhdntimestamp.SetIdentity("hdntimestamp", ControlType.Text);
-				this.m_conhdnuntou.SetIdentity("hdnuntou", ControlType.Text);
-				this.m_conitk_date_01.SetIdentity("itk_date_01", ControlType.Text);
-				this.m_conitk_date_02.SetIdentity("itk_date_02", ControlType.Text);
-				this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", ControlType.Text);
-				this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", ControlType.Text);
+				this.m_conhdnbenefitrelatedinfo.SetIdentity("hdnbenefitrelatedinfo", ControlType.Edit);
+				this.m_conhdnclusterheadhierarchypoint.SetIdentity("hdnclusterheadhierarchypoint", ControlType.Edit);
+				this.m_conhdnclusterheadjobattributes.SetIdentity("hdnclusterheadjobattributes", ControlType.Edit);
+				this.m_conhdnclustheadorgnattrib.SetIdentity("hdnclustheadorgnattrib", ControlType.Edit);
+				this.m_conhdnempngou.SetIdentity("hdnempngou", ControlType.Edit);
+				this.m_conhdnguid.SetIdentity("hdnguid", ControlType.Edit);
+				this.m_conhdnhdnrt_stcontrol.SetIdentity("hdnhdnrt_stcontrol", ControlType.Edit);
+				this.m_conhdnhierchycode.SetIdentity("hdnhierchycode", ControlType.Edit);
+				this.m_conhdnhierchyshortdesc.SetIdentity("hdnhierchyshortdesc", ControlType.Edit);
+				this.m_conhdnlaunchcontext.SetIdentity("hdnlaunchcontext", ControlType.Edit);
+				this.m_conhdnorgunitid.SetIdentity("hdnorgunitid", ControlType.Edit);
+				this.m_conhdnposncode.SetIdentity("hdnposncode", ControlType.Edit);
+				this.m_conhdnposnctrlid.SetIdentity("hdnposnctrlid", ControlType.Edit);
+				this.m_conhdnreportingto.SetIdentity("hdnreportingto", ControlType.Edit);
+				this.m_conhdntextcontrol1.SetIdentity("hdntextcontrol1", ControlType.Edit);
+				this.m_conhdntextcontrol2.SetIdentity("hdntextcontrol2", ControlType.Edit);
+				this.m_conhdntimestamp.SetIdentity("hdntimestamp", ControlType.Edit);
+				this.m_conhdnuntou.SetIdentity("hdnuntou", ControlType.Edit);
+				this.m_conitk_date_01.SetIdentity("itk_date_01", ControlType.Edit);
+				this.m_conitk_date_02.SetIdentity("itk_date_02", ControlType.Edit);
+				this.m_conitk_datetime_01.SetIdentity("itk_datetime_01", ControlType.Edit);
+				this.m_conitk_datetime_02.SetIdentity("itk_datetime_02", ControlType.Edit);
 				// itk_longtext_01 and itk_text_01 are registered as Memo, while itk_text_02 to
-				// itk_text_05 are Text. The kind is set per control here, and the suffix in the
+				// itk_text_05 are Edit. The kind is set per control here, and the suffix in the
 				// name does not decide it.
 				this.m_conitk_longtext_01.SetIdentity("itk_longtext_01", ControlType.Memo);
-				this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", ControlType.Text);
-				this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", ControlType.Text);
-				this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", ControlType.Text);
-				this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", ControlType.Text);
-				this.m_conitk_select_link.SetIdentity("itk_select_link", ControlType.Predefine);
+				this.m_conitk_numeric_01.SetIdentity("itk_numeric_01", ControlType.Edit);
+				this.m_conitk_numeric_02.SetIdentity("itk_numeric_02", ControlType.Edit);
+				this.m_conitk_numeric_03.SetIdentity("itk_numeric_03", ControlType.Edit);
+				this.m_conitk_numeric_04.SetIdentity("itk_numeric_04", ControlType.Edit);
+				this.m_conitk_select_link.SetIdentity("itk_select_link", ControlType.Combo);
 				this.m_conitk_text_01.SetIdentity("itk_text_01", ControlType.Memo);
-				this.m_conitk_text_02.SetIdentity("itk_text_02", ControlType.Text);
-				this.m_conitk_text_03.SetIdentity("itk_text_03", ControlType.Text);
-				this.m_conitk_text_04.SetIdentity("itk_text_04", ControlType.Text);
-				this.m_conitk_text_05.SetIdentity("itk_text_05", ControlType.Text);
-				this.m_contxtcsou.SetIdentity("txtcsou", ControlType.Text);
+				this.m_conitk_text_02.SetIdentity("itk_text_02", ControlType.Edit);
+				this.m_conitk_text_03.SetIdentity("itk_text_03", ControlType.Edit);
+				this.m_conitk_text_04.SetIdentity("itk_text_04", ControlType.Edit);
+				this.m_conitk_text_05.SetIdentity("itk_text_05", ControlType.Edit);
+				this.m_contxtcsou.SetIdentity("txtcsou", ControlType.Edit);
 				// Only the four Check controls get on/off values, always "1" for checked and "0"
 				// for unchecked. Any control newly registered as ControlType.Check needs its own
 				// pair of lines here, or its state has no stored value to map to.
