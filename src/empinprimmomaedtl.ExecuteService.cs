@@ -247,43 +247,43 @@ namespace empincrtprim {
                     // hidden state value reaches this service; only the choice-list segments and
                     // the extension items are bound.
                     objServiceExecutor.SetExecutionContext("hrmsempin", "ei_aedtl_init_srv", "empincrtprim", "empinprimmomaedtl");
-                    // Choice-list segments use the Navigation flow with both boolean flags set,
+                    // Choice-list segments use the OUTPUT flow with both boolean flags set,
                     // unlike the Hidden header segments of the other branches. Each list binds a
                     // display item and a code item to one control, with the code item reading the
                     // h view. For example, hrbenefitsscheme reads cilbobnsch and
                     // hrbenefitsschemecd reads hcilbobnsch of that same control.
-                    objServiceExecutor.SetSegmentContext("benefits_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrbenefitsscheme", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbobnsch", "cilbobnsch", "");
+                    objServiceExecutor.SetSegmentContext("benefits_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrbenefitsscheme", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbobnsch", "cilbobnsch", "");
                     // The code item for this list reads the h view of the same control as the
                     // display item just above it.
-                    objServiceExecutor.SetServiceDataSource("hrbenefitsschemecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbobnsch", "hcilbobnsch", "");
-                    objServiceExecutor.SetSegmentContext("commagent_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrcommagent", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbocommagent", "cilbocommagent", "");
-                    objServiceExecutor.SetServiceDataSource("hrcommagentcd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbocommagent", "hcilbocommagent", "");
-                    objServiceExecutor.SetSegmentContext("contstat_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrcntrctstsmscs", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbocontstat", "cilbocontstat", "");
-                    objServiceExecutor.SetServiceDataSource("hrcntrctstsmscscd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbocontstat", "hcilbocontstat", "");
-                    objServiceExecutor.SetSegmentContext("divisional_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrdivisionalstatus", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbodivstat", "cilbodivstat", "");
-                    objServiceExecutor.SetServiceDataSource("hrdivisionalstatuscd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbodivstat", "hcilbodivstat", "");
-                    objServiceExecutor.SetSegmentContext("empmnttype_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hremploymenttype", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboemptype", "cilboemptype", "");
-                    objServiceExecutor.SetServiceDataSource("hremploymenttypecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboemptype", "hcilboemptype", "");
-                    objServiceExecutor.SetSegmentContext("emptype_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrsrchemptype", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboempltype", "cilboempltype", "");
-                    objServiceExecutor.SetServiceDataSource("hrsrchemptypecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboempltype", "hcilboempltype", "");
-                    objServiceExecutor.SetSegmentContext("holderofpuboff_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrholdpuboffice", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbohldpuboffice", "cilbohldpuboffice", "");
-                    objServiceExecutor.SetServiceDataSource("hrholdpubofficecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbohldpuboffice", "hcilbohldpuboffice", "");
-                    objServiceExecutor.SetSegmentContext("hraloc_cbsg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrhralocn", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbohralocn", "cilbohralocn", "");
-                    objServiceExecutor.SetServiceDataSource("hrhralocncd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbohralocn", "hcilbohralocn", "");
-                    objServiceExecutor.SetSegmentContext("jobcat_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrjobcategory", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbojobcls", "cilbojobcls", "");
-                    objServiceExecutor.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbojobcls", "hcilbojobcls", "");
-                    objServiceExecutor.SetSegmentContext("jobtype_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrjobtype", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbojobtype", "cilbojobtype", "");
-                    objServiceExecutor.SetServiceDataSource("hrjobtypecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbojobtype", "hcilbojobtype", "");
+                    objServiceExecutor.SetServiceDataSource("hrbenefitsschemecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbobnsch", "hcilbobnsch", "");
+                    objServiceExecutor.SetSegmentContext("commagent_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrcommagent", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbocommagent", "cilbocommagent", "");
+                    objServiceExecutor.SetServiceDataSource("hrcommagentcd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbocommagent", "hcilbocommagent", "");
+                    objServiceExecutor.SetSegmentContext("contstat_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrcntrctstsmscs", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbocontstat", "cilbocontstat", "");
+                    objServiceExecutor.SetServiceDataSource("hrcntrctstsmscscd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbocontstat", "hcilbocontstat", "");
+                    objServiceExecutor.SetSegmentContext("divisional_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrdivisionalstatus", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbodivstat", "cilbodivstat", "");
+                    objServiceExecutor.SetServiceDataSource("hrdivisionalstatuscd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbodivstat", "hcilbodivstat", "");
+                    objServiceExecutor.SetSegmentContext("empmnttype_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hremploymenttype", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboemptype", "cilboemptype", "");
+                    objServiceExecutor.SetServiceDataSource("hremploymenttypecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboemptype", "hcilboemptype", "");
+                    objServiceExecutor.SetSegmentContext("emptype_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrsrchemptype", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboempltype", "cilboempltype", "");
+                    objServiceExecutor.SetServiceDataSource("hrsrchemptypecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboempltype", "hcilboempltype", "");
+                    objServiceExecutor.SetSegmentContext("holderofpuboff_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrholdpuboffice", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbohldpuboffice", "cilbohldpuboffice", "");
+                    objServiceExecutor.SetServiceDataSource("hrholdpubofficecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbohldpuboffice", "hcilbohldpuboffice", "");
+                    objServiceExecutor.SetSegmentContext("hraloc_cbsg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrhralocn", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbohralocn", "cilbohralocn", "");
+                    objServiceExecutor.SetServiceDataSource("hrhralocncd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbohralocn", "hcilbohralocn", "");
+                    objServiceExecutor.SetSegmentContext("jobcat_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrjobcategory", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbojobcls", "cilbojobcls", "");
+                    objServiceExecutor.SetServiceDataSource("hrjobclassificationcd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbojobcls", "hcilbojobcls", "");
+                    objServiceExecutor.SetSegmentContext("jobtype_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrjobtype", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbojobtype", "cilbojobtype", "");
+                    objServiceExecutor.SetServiceDataSource("hrjobtypecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbojobtype", "hcilbojobtype", "");
                     // The extension segment sits between the choice lists here. It keeps the
                     // Hidden flow and the exact item list used in every other branch.
                     objServiceExecutor.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Hidden, false);
@@ -302,52 +302,52 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("itk_text_04", FlowAttribute.Hidden, "empinprimmomaedtl", "itk_text_04", "itk_text_04", "");
                     objServiceExecutor.SetServiceDataSource("itk_text_05", FlowAttribute.Hidden, "empinprimmomaedtl", "itk_text_05", "itk_text_05", "");
                     // Choice-list segments resume after the extension segment with the same
-                    // Navigation flow and flags as those above it.
-                    objServiceExecutor.SetSegmentContext("leavescheme_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrleavescheme", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbolvsch", "cilbolvsch", "");
-                    objServiceExecutor.SetServiceDataSource("hrleaveschemecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbolvsch", "hcilbolvsch", "");
-                    objServiceExecutor.SetSegmentContext("modoption_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrmodoption", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbomodioption", "cilbomodioption", "");
-                    objServiceExecutor.SetServiceDataSource("hrmodoptioncode", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbomodioption", "hcilbomodioption", "");
-                    objServiceExecutor.SetSegmentContext("pension_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrpensionstatus", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbobenstat", "cilbobenstat", "");
-                    objServiceExecutor.SetServiceDataSource("hrpensionstatuscd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbobenstat", "hcilbobenstat", "");
-                    objServiceExecutor.SetSegmentContext("process_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrprocesscombo", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboprocess", "cilboprocess", "");
-                    objServiceExecutor.SetServiceDataSource("hrprocesscombocd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboprocess", "hcilboprocess", "");
-                    objServiceExecutor.SetSegmentContext("product_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrproductcombo1", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbodomwork", "cilbodomwork", "");
-                    objServiceExecutor.SetServiceDataSource("hrproductcombo1cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbodomwork", "hcilbodomwork", "");
-                    objServiceExecutor.SetSegmentContext("proftax_cbsg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrproftaxregion", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboptreg", "cilboptreg", "");
-                    objServiceExecutor.SetServiceDataSource("hrproftaxregioncd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboptreg", "hcilboptreg", "");
-                    objServiceExecutor.SetSegmentContext("recurtseg_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrrcrtmntstsmscs", FlowAttribute.Navigation, "empinprimmomaedtl", "cilborctstat", "cilborctstat", "");
-                    objServiceExecutor.SetServiceDataSource("hrrcrtmntstsmscscd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilborctstat", "hcilborctstat", "");
-                    objServiceExecutor.SetSegmentContext("schedule_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrschedulecombo1", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboschedule", "cilboschedule", "");
-                    objServiceExecutor.SetServiceDataSource("hrschedulecombo1cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboschedule", "hcilboschedule", "");
-                    objServiceExecutor.SetSegmentContext("shift_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrshiftcombo1", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboshift", "cilboshift", "");
-                    objServiceExecutor.SetServiceDataSource("hrshiftcombo1cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboshift", "hcilboshift", "");
-                    objServiceExecutor.SetSegmentContext("tanloc_cbsg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrtanlocation", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbotanloc", "cilbotanloc", "");
-                    objServiceExecutor.SetServiceDataSource("hrtanloccd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbotanloc", "hcilbotanloc", "");
-                    objServiceExecutor.SetSegmentContext("userdef1_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hruserdef1", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined1", "cilbouserdefined1", "");
-                    objServiceExecutor.SetServiceDataSource("hruserdef1cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined1", "hcilbouserdefined1", "");
-                    objServiceExecutor.SetSegmentContext("userdef2_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hruserdef2", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined2", "cilbouserdefined2", "");
-                    objServiceExecutor.SetServiceDataSource("hruserdef2cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined2", "hcilbouserdefined2", "");
-                    objServiceExecutor.SetSegmentContext("userdef3_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hruserdef3", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined3", "cilbouserdefined3", "");
-                    objServiceExecutor.SetServiceDataSource("hruserdef3cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined3", "hcilbouserdefined3", "");
-                    objServiceExecutor.SetSegmentContext("userdef4_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hruserdef4", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined4", "cilbouserdefined4", "");
-                    objServiceExecutor.SetServiceDataSource("hruserdef4cd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilbouserdefined4", "hcilbouserdefined4", "");
-                    objServiceExecutor.SetSegmentContext("worktype_seg", "1", true, FlowAttribute.Navigation, true);
-                    objServiceExecutor.SetServiceDataSource("hrworktype", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboworktype", "cilboworktype", "");
-                    objServiceExecutor.SetServiceDataSource("hrworktypecd", FlowAttribute.Navigation, "empinprimmomaedtl", "cilboworktype", "hcilboworktype", "");
+                    // OUTPUT flow and flags as those above it.
+                    objServiceExecutor.SetSegmentContext("leavescheme_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrleavescheme", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbolvsch", "cilbolvsch", "");
+                    objServiceExecutor.SetServiceDataSource("hrleaveschemecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbolvsch", "hcilbolvsch", "");
+                    objServiceExecutor.SetSegmentContext("modoption_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrmodoption", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbomodioption", "cilbomodioption", "");
+                    objServiceExecutor.SetServiceDataSource("hrmodoptioncode", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbomodioption", "hcilbomodioption", "");
+                    objServiceExecutor.SetSegmentContext("pension_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrpensionstatus", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbobenstat", "cilbobenstat", "");
+                    objServiceExecutor.SetServiceDataSource("hrpensionstatuscd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbobenstat", "hcilbobenstat", "");
+                    objServiceExecutor.SetSegmentContext("process_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrprocesscombo", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboprocess", "cilboprocess", "");
+                    objServiceExecutor.SetServiceDataSource("hrprocesscombocd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboprocess", "hcilboprocess", "");
+                    objServiceExecutor.SetSegmentContext("product_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrproductcombo1", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbodomwork", "cilbodomwork", "");
+                    objServiceExecutor.SetServiceDataSource("hrproductcombo1cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbodomwork", "hcilbodomwork", "");
+                    objServiceExecutor.SetSegmentContext("proftax_cbsg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrproftaxregion", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboptreg", "cilboptreg", "");
+                    objServiceExecutor.SetServiceDataSource("hrproftaxregioncd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboptreg", "hcilboptreg", "");
+                    objServiceExecutor.SetSegmentContext("recurtseg_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrrcrtmntstsmscs", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilborctstat", "cilborctstat", "");
+                    objServiceExecutor.SetServiceDataSource("hrrcrtmntstsmscscd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilborctstat", "hcilborctstat", "");
+                    objServiceExecutor.SetSegmentContext("schedule_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrschedulecombo1", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboschedule", "cilboschedule", "");
+                    objServiceExecutor.SetServiceDataSource("hrschedulecombo1cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboschedule", "hcilboschedule", "");
+                    objServiceExecutor.SetSegmentContext("shift_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrshiftcombo1", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboshift", "cilboshift", "");
+                    objServiceExecutor.SetServiceDataSource("hrshiftcombo1cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboshift", "hcilboshift", "");
+                    objServiceExecutor.SetSegmentContext("tanloc_cbsg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrtanlocation", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbotanloc", "cilbotanloc", "");
+                    objServiceExecutor.SetServiceDataSource("hrtanloccd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbotanloc", "hcilbotanloc", "");
+                    objServiceExecutor.SetSegmentContext("userdef1_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hruserdef1", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined1", "cilbouserdefined1", "");
+                    objServiceExecutor.SetServiceDataSource("hruserdef1cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined1", "hcilbouserdefined1", "");
+                    objServiceExecutor.SetSegmentContext("userdef2_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hruserdef2", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined2", "cilbouserdefined2", "");
+                    objServiceExecutor.SetServiceDataSource("hruserdef2cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined2", "hcilbouserdefined2", "");
+                    objServiceExecutor.SetSegmentContext("userdef3_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hruserdef3", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined3", "cilbouserdefined3", "");
+                    objServiceExecutor.SetServiceDataSource("hruserdef3cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined3", "hcilbouserdefined3", "");
+                    objServiceExecutor.SetSegmentContext("userdef4_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hruserdef4", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined4", "cilbouserdefined4", "");
+                    objServiceExecutor.SetServiceDataSource("hruserdef4cd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilbouserdefined4", "hcilbouserdefined4", "");
+                    objServiceExecutor.SetSegmentContext("worktype_seg", "1", true, FlowAttribute.OUTPUT, true);
+                    objServiceExecutor.SetServiceDataSource("hrworktype", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboworktype", "cilboworktype", "");
+                    objServiceExecutor.SetServiceDataSource("hrworktypecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboworktype", "hcilboworktype", "");
                     // Init is gated the same way as the other branches. State changes only on a
                     // true result, and the flag is returned either way.
                     bHasMessage = objServiceExecutor.ExecuteService();

@@ -74,9 +74,9 @@ namespace empincrtprim
 						m_contxtreportparamvalue.SetControlValue("txtreportparamvalue",sReportParamValue);
 						m_contxtreportpath.SetControlValue("txtreportpath",sReportPath);
 
-						oDataBroker.SubscribeData(dwSubscriberId,"reportid",FlowAttribute.flowIn,false,"empinprimmomaedtl","txtreportid","txtreportid");
-						oDataBroker.SubscribeData(dwSubscriberId,"reportparamvalue",FlowAttribute.flowIn,false,"empinprimmomaedtl","txtreportparamvalue","txtreportparamvalue");
-						oDataBroker.SubscribeData(dwSubscriberId,"reportpath",FlowAttribute.flowIn,false,"empinprimmomaedtl","txtreportpath","txtreportpath");
+						oDataBroker.SubscribeData(dwSubscriberId,"reportid",FlowAttribute.INPUT,false,"empinprimmomaedtl","txtreportid","txtreportid");
+						oDataBroker.SubscribeData(dwSubscriberId,"reportparamvalue",FlowAttribute.INPUT,false,"empinprimmomaedtl","txtreportparamvalue","txtreportparamvalue");
+						oDataBroker.SubscribeData(dwSubscriberId,"reportpath",FlowAttribute.INPUT,false,"empinprimmomaedtl","txtreportpath","txtreportpath");
 						sTargetURL = oScreenLauncher.LaunchScreenObject("ezreports", "ezreports", "empincrtprim", "empinprimmomaedtl", sControlID);
 						return true;
 					// Each transaction event records its last task type as TRANS and returns the

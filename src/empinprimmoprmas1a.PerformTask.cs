@@ -264,13 +264,11 @@ namespace empincrtprim
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntextcontrol1", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntextcontrol1", "hdntextcontrol1");
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntextcontrol2", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntextcontrol2", "hdntextcontrol2");
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntimestamp", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntimestamp", "hdntimestamp");
-                            // EVENTDETAILS mappings mark values that flow through the event
-                            // details instead of plain control values. The department code and
-                            // description here are of this kind, which suggests they come back
-                            // from the help screen.
-                            l_iDataBkr.SubscribeData(l_lLinkID, "launchcontext", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "hdnlaunchcontext", "hdnlaunchcontext");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "mldeptcode", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbodepartmentcode", "cilbodepartmentcode");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "mldeptdesc", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");
+                            // The OUTPUT mappings are the values the help screen hands back: the
+                            // launch context and the department code and description.
+                            l_iDataBkr.SubscribeData(l_lLinkID, "launchcontext", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "hdnlaunchcontext", "hdnlaunchcontext");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "mldeptcode", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbodepartmentcode", "cilbodepartmentcode");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "mldeptdesc", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbodepartmentdesc", "cilbodepartmentdesc");
                             sTargetURL = l_iScrnObjLnchr.LaunchScreenObject("orgstcredphp", "orgstdphpothlpdphr", "empincrtprim", "empinprimmoprmas1a", sControlID);
                             // At this point blIsServiceExecuted is always true, so this is the
                             // same as returning true.
@@ -297,10 +295,10 @@ namespace empincrtprim
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntextcntrl1", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntextcontrol1", "hdntextcontrol1");
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntextcntrl2", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntextcontrol2", "hdntextcontrol2");
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntimestamp", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntimestamp", "hdntimestamp");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "jobcode", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbojobcode", "cilbojobcode");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "jobdescription", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbojobdescription", "cilbojobdescription");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "jobleveldesc", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbojobleveldesc", "cilbojobleveldesc");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "jobtitle", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbojobdesc", "cilbojobdesc");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "jobcode", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbojobcode", "cilbojobcode");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "jobdescription", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbojobdescription", "cilbojobdescription");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "jobleveldesc", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbojobleveldesc", "cilbojobleveldesc");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "jobtitle", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbojobdesc", "cilbojobdesc");
                             l_iDataBkr.SubscribeData(l_lLinkID, "launchcontext", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdnlaunchcontext", "hdnlaunchcontext");
                             l_iDataBkr.SubscribeData(l_lLinkID, "oudesc", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "cilboemploymentunit", "cilboemploymentunit");
                             // Job and position lookups receive the unit org id from hdnuntou. The
@@ -329,8 +327,8 @@ namespace empincrtprim
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntextcntrl2", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntextcontrol2", "hdntextcontrol2");
                             l_iDataBkr.SubscribeData(l_lLinkID, "hdntimestamp", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntimestamp", "hdntimestamp");
                             l_iDataBkr.SubscribeData(l_lLinkID, "launchcontext", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdnlaunchcontext", "hdnlaunchcontext");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "positioncode", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbopositioncode", "cilbopositioncode");
-                            l_iDataBkr.SubscribeData(l_lLinkID, "positiondesc", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbopositiondesc", "cilbopositiondesc");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "positioncode", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbopositioncode", "cilbopositioncode");
+                            l_iDataBkr.SubscribeData(l_lLinkID, "positiondesc", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbopositiondesc", "cilbopositiondesc");
                             sTargetURL = l_iScrnObjLnchr.LaunchScreenObject("utstrhlpposn", "utstrposnephelppos", "empincrtprim", "empinprimmoprmas1a", sControlID);
                             lc_bRetVal=blIsServiceExecuted;
                             break;
@@ -356,12 +354,12 @@ namespace empincrtprim
                         l_iDataBkr.SubscribeData(l_lLinkID, "hdntimestamp", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "hdntimestamp", "hdntimestamp");
                         // The supervisor's assignment number, department, code, name, job and
                         // position are mapped as event details into the cilbosupr* controls.
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mlassignmentno", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprassgnno", "cilbosuprassgnno");
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mldepartment", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprdepartment", "cilbosuprdepartment");
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mlemployeecode", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprcode", "cilbosuprcode");
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mlemployeename", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprname", "cilbosuprname");
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mljob", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprjob", "cilbosuprjob");
-                        l_iDataBkr.SubscribeData(l_lLinkID, "mlposition", Norvano.VW.RT.Web.Core.FlowAttribute.EVENTDETAILS, false, "empinprimmoprmas1a", "cilbosuprposition", "cilbosuprposition");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mlassignmentno", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprassgnno", "cilbosuprassgnno");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mldepartment", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprdepartment", "cilbosuprdepartment");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mlemployeecode", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprcode", "cilbosuprcode");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mlemployeename", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprname", "cilbosuprname");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mljob", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprjob", "cilbosuprjob");
+                        l_iDataBkr.SubscribeData(l_lLinkID, "mlposition", Norvano.VW.RT.Web.Core.FlowAttribute.OUTPUT, false, "empinprimmoprmas1a", "cilbosuprposition", "cilbosuprposition");
                         l_iDataBkr.SubscribeData(l_lLinkID, "timeformat", Norvano.VW.RT.Web.Core.FlowAttribute.CONTROL, false, "empinprimmoprmas1a", "cilbotimeformat", "cilbotimeformat");
                         sTargetURL = l_iScrnObjLnchr.LaunchScreenObject("empinhpempl", "empinempothlpem1", "empincrtprim", "empinprimmoprmas1a", sControlID);
                         lc_bRetVal = true;
