@@ -21,11 +21,11 @@ namespace empincrtprim {
             
             // Holds the output returned by the last service run. It is read only after
             // ExecuteService and only handed on to ProcessState.
-            string sROut = null;
+            string sOutMTD = null;
             // Starts as true but is always overwritten by the service call before it is read. No
             // path returns this starting value, because every branch assigns it and the
             // fallthrough throws.
-            bool bHasMessage = true;
+            bool bExecuted = true;
             // Each branch sets its own state name here. Delete, next, prev and submit pass it to
             // ProcessState, while fetch and init pass the screen-init state instead.
             string sState = null;
@@ -138,22 +138,22 @@ namespace empincrtprim {
                     // The flag returned here gates state processing. When it is false, the screen
                     // state is left untouched and false goes straight back to the caller, with no
                     // exception raised.
-                    bHasMessage = objServiceExecutor.ExecuteService();
+                    bExecuted = objServiceExecutor.ExecuteService();
                     // Read straight after the run and before ProcessState, which takes it as the
                     // output of this service call. Reading it before ExecuteService would give the
                     // output of an earlier call, if any.
-                    sROut = objServiceExecutor.GetLastOutMTD();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
                     // Only a true result lets the service output change the screen state. A false
-                    // result skips ProcessState completely, so sROut is read but not used on that
+                    // result skips ProcessState completely, so sOutMTD is read but not used on that
                     // path.
-                    if (bHasMessage) {
+                    if (bExecuted) {
                         // Runs only on a true result and applies the delete state set at the top
                         // of this branch, together with the service output and the hidden state
                         // control's value.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                     // Returns the service's flag whether or not the state was processed.
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else if ((sServiceName.ToLower() == "ei_aedtl_fetch_srv")) {
                     sState = "empinmprimffchadld";
@@ -226,20 +226,20 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Hidden, "empinprimmomaedtl", "hdnhdnrt_stcontrol", "hdnhdnrt_stcontrol", "");
                     // Fetch sends exactly the same fields as delete, next, prev and submit. Only
                     // the service name and the state applied afterwards differ.
-                    bHasMessage = objServiceExecutor.ExecuteService();
-                    sROut = objServiceExecutor.GetLastOutMTD();
-                    if (bHasMessage) {
+                    bExecuted = objServiceExecutor.ExecuteService();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
+                    if (bExecuted) {
                         // The state named here is the screen-init state, the same one the init
                         // branch applies, not the fetch state set into sState at the top of this
                         // branch. A successful fetch therefore leaves the screen in the state init
                         // leaves it in. Any state rule meant only for fetched records would have
                         // to be keyed on this name, since the fetch name never reaches
                         // ProcessState.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, "tskstdscreeninit", this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, "tskstdscreeninit", this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                     // Returns the service's flag. A false result leaves the screen state as it was
                     // before the fetch.
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else if ((sServiceName.ToLower() == "ei_aedtl_init_srv")) {
                     sState = "empinmprimiinitldco";
@@ -350,14 +350,14 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("hrworktypecd", FlowAttribute.OUTPUT, "empinprimmomaedtl", "cilboworktype", "hcilboworktype", "");
                     // Init is gated the same way as the other branches. State changes only on a
                     // true result, and the flag is returned either way.
-                    bHasMessage = objServiceExecutor.ExecuteService();
-                    sROut = objServiceExecutor.GetLastOutMTD();
-                    if (bHasMessage) {
+                    bExecuted = objServiceExecutor.ExecuteService();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
+                    if (bExecuted) {
                         // Init and fetch both apply the screen-init state, so after either call
                         // the screen is in the same state.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, "tskstdscreeninit", this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, "tskstdscreeninit", this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else if ((sServiceName.ToLower() == "ei_aedtl_nxt_srv")) {
                     // Next applies its own state name after a true result, unlike fetch, which
@@ -433,14 +433,14 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Hidden, "empinprimmomaedtl", "hdnhdnrt_stcontrol", "hdnhdnrt_stcontrol", "");
                     // Next runs with the current header values. Its result gates the state change
                     // exactly as in the other branches.
-                    bHasMessage = objServiceExecutor.ExecuteService();
-                    sROut = objServiceExecutor.GetLastOutMTD();
-                    if (bHasMessage) {
+                    bExecuted = objServiceExecutor.ExecuteService();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
+                    if (bExecuted) {
                         // Applies the next-record state only on a true result. On false the screen
                         // keeps the state it had, and false is returned.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else if ((sServiceName.ToLower() == "ei_aedtl_prv_srv")) {
                     // Prev applies its own state name after a true result, as next does with its
@@ -515,13 +515,13 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Hidden, "empinprimmomaedtl", "hdnhdnrt_stcontrol", "hdnhdnrt_stcontrol", "");
                     // Prev runs after its header, extension and state segments are all bound. The
                     // same true-only gating on state applies.
-                    bHasMessage = objServiceExecutor.ExecuteService();
-                    sROut = objServiceExecutor.GetLastOutMTD();
-                    if (bHasMessage) {
+                    bExecuted = objServiceExecutor.ExecuteService();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
+                    if (bExecuted) {
                         // Applies the previous-record state only on a true result.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else if ((sServiceName.ToLower() == "ei_aedtl_submit_srv")) {
                     // The state named here is what ProcessState receives after a successful
@@ -597,15 +597,15 @@ namespace empincrtprim {
                     objServiceExecutor.SetServiceDataSource("hdnrt_stcontrol", FlowAttribute.Hidden, "empinprimmomaedtl", "hdnhdnrt_stcontrol", "hdnhdnrt_stcontrol", "");
                     // The save runs with every header and extension value bound above. A false
                     // result returns without touching the screen state.
-                    bHasMessage = objServiceExecutor.ExecuteService();
-                    sROut = objServiceExecutor.GetLastOutMTD();
-                    if (bHasMessage) {
+                    bExecuted = objServiceExecutor.ExecuteService();
+                    sOutMTD = objServiceExecutor.GetLastOutMTD();
+                    if (bExecuted) {
                         // Applies the save state only when the submit returned true.
-                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sROut, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+                        ctrlState.ProcessState("HRMSEMPIN", "empincrtprim", "empinprimmomaedtl", sOutMTD, sServiceName, sState, this.m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
                     }
                     // Returns the submit flag to the caller. Exceptions from the save go through
                     // the catch block instead of this return.
-                    return bHasMessage;
+                    return bExecuted;
                 }
                 else {
                     // Names are compared after ToLower, so only the six names tested above are

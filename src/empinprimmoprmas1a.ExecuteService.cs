@@ -24,7 +24,7 @@ string sMTD = null;
 bool bResult = true;
 // Each branch sets this before anything else. It is the name passed to ProcessState on success,
 // paired with the service name tested in that branch.
-string sServiceprogId = null;
+string sTaskName = null;
 // The try covers the session lookup as well as the name dispatch. A missing session manager, a
 // null name and an unknown name therefore all reach the same catch and are all reported under
 // ILBO0019.
@@ -42,7 +42,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_espws")
  {
  // This id is recorded with the state on success. If the service name below changes, keep this id
  // in step with it so the recorded state still names the right task.
- sServiceprogId = "empincprimtgesa";
+ sTaskName = "empincprimtgesa";
  // The service name here repeats the literal tested above. If the two drift apart, a caller asking
  // for one service gets another. The component is written in lower case here and in upper case in
  // the ProcessState call; keep each as written.
@@ -110,7 +110,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_espws")
 // matching, so the recorded name keeps the caller's casing. The state control value is read after
 // the service returns. If ProcessState throws, the catch below turns a successful run into an
 // exception, and the caller never sees the true result.
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  // Returning here keeps the remaining name tests from running.
  return bResult;
@@ -123,7 +123,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_fews")
  {
  // The state recorded below does not use this id; see the ProcessState call at the end of this
  // branch.
- sServiceprogId = "empincprimflogi";
+ sTaskName = "empincprimflogi";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_fews", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -201,7 +201,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // branch that loads it.
 if(sServiceName.ToLower() == "ei_cpra_srv_suws") 
  {
- sServiceprogId = "empincprimsprim";
+ sTaskName = "empincprimsprim";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_suws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -317,7 +317,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_suws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -325,7 +325,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // drop-downs as their own segments ahead of hsg.
 if(sServiceName.ToLower() == "ei_cpra_srv_tgjws") 
  {
- sServiceprogId = "empincprimtgetj";
+ sTaskName = "empincprimtgetj";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_tgjws", "empincrtprim", "empinprimmoprmas1a");
  // Segments whose names end in _cbsg are all declared as instance "1", true, Warm, true. Each
  // holds the two bindings of one drop-down control: its plain name for the text and its h-prefixed
@@ -402,7 +402,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_tgjws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -410,7 +410,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // business unit, grade, grade set, hierarchy and workplace.
 if(sServiceName.ToLower() == "ei_cpra_srv_tgpws") 
  {
- sServiceprogId = "empincprimtgetp";
+ sTaskName = "empincprimtgetp";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_tgpws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbbu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -504,7 +504,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_tgpws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -513,7 +513,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // from cilbocombounit.
 if(sServiceName.ToLower() == "ei_cpra_srv_tjdws") 
  {
- sServiceprogId = "empincprimttcjd";
+ sTaskName = "empincprimttcjd";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_tjdws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbgd_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbocombograde","hcilbocombograde",string.Empty);
@@ -573,7 +573,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_tjdws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -582,7 +582,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // branch sends hrfreqcd, and binds both workplace fields as Warm.
 if(sServiceName.ToLower() == "ei_cpra_srv_tpdws") 
  {
- sServiceprogId = "empincprimtgpsd";
+ sTaskName = "empincprimtgpsd";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_tpdws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbbu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -675,7 +675,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_tpdws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -683,7 +683,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // hidden hdnorgunitid control.
 if(sServiceName.ToLower() == "ei_cpra_srv_tsuws") 
  {
- sServiceprogId = "empincprimtgets";
+ sTaskName = "empincprimtgets";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_tsuws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrassgnefffrom", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilboassgefffromdt","cilboassgefffromdt",string.Empty);
@@ -722,7 +722,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_tsuws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -731,7 +731,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // above it.
 if(sServiceName.ToLower() == "ei_cpra_srv_ueuws") 
  {
- sServiceprogId = "empincprimteunt";
+ sTaskName = "empincprimteunt";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_ueuws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbbu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -803,7 +803,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_ueuws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -811,7 +811,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // position code go as plain fields.
 if(sServiceName.ToLower() == "ei_cpra_srv_ugrws") 
  {
- sServiceprogId = "empincprimtgetg";
+ sTaskName = "empincprimtgetg";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_ugrws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbgd_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbocombograde","hcilbocombograde",string.Empty);
@@ -861,14 +861,14 @@ if(sServiceName.ToLower() == "ei_cpra_srv_ugrws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 // This branch declares the group drop-down segment, then cbhsg and hsg.
 if(sServiceName.ToLower() == "ei_cpra_srv_uuaws") 
  {
- sServiceprogId = "empincprimtgtun";
+ sTaskName = "empincprimtgtun";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srv_uuaws", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("cbgu_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("hrgroup", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","cilbogroup","cilbogroup",string.Empty);
@@ -906,7 +906,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_uuaws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -915,7 +915,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // org-unit id as fields.
 if(sServiceName.ToLower() == "ei_cpra_srvinitws") 
  {
- sServiceprogId = "empincprimipval";
+ sTaskName = "empincprimipval";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_cpra_srvinitws", "empincrtprim", "empinprimmoprmas1a");
  // There are seventeen drop-down segments, from cbbu_cbsg to cfls_cbsg. Every one is declared as
  // instance "1", true, Warm, true, with exactly two Warm bindings on one control.
@@ -1010,7 +1010,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // (Cold), then the usual header and state blocks.
 if(sServiceName.ToLower() == "empincprimhdep1_ser") 
  {
- sServiceprogId = "empincprimhdep1";
+ sTaskName = "empincprimhdep1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhdep1_ser", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("empincprimhdep1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  // csouinstance is bound only in these five branches, always from txtcsou and always Warm.
@@ -1037,7 +1037,7 @@ if(sServiceName.ToLower() == "empincprimhdep1_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -1045,7 +1045,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // differ, so a change to one of these branches likely belongs in all of them.
 if(sServiceName.ToLower() == "empincprimhjo1_ser") 
  {
- sServiceprogId = "empincprimhjo1";
+ sTaskName = "empincprimhjo1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhjo1_ser", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("empincprimhjo1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","txtcsou","txtcsou",string.Empty);
@@ -1071,14 +1071,14 @@ if(sServiceName.ToLower() == "empincprimhjo1_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 // This has the same shape as empincprimhdep1_ser, with its own service name, id and segment name.
 if(sServiceName.ToLower() == "empincprimhposn_ser") 
  {
- sServiceprogId = "empincprimhposn";
+ sTaskName = "empincprimhposn";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhposn_ser", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("empincprimhposn_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","txtcsou","txtcsou",string.Empty);
@@ -1104,14 +1104,14 @@ if(sServiceName.ToLower() == "empincprimhposn_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 // This has the same shape as empincprimhdep1_ser, with its own service name, id and segment name.
 if(sServiceName.ToLower() == "empincprimlcpmn_ser") 
  {
- sServiceprogId = "empincprimlcpmn";
+ sTaskName = "empincprimlcpmn";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimlcpmn_ser", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("empincprimlcpmn_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","txtcsou","txtcsou",string.Empty);
@@ -1137,7 +1137,7 @@ if(sServiceName.ToLower() == "empincprimlcpmn_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -1145,7 +1145,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD,
 // sends the hidden org-unit id as hrouinstance rather than hrhdnouid, both Cold.
 if(sServiceName.ToLower() == "empincprimljobv_ser") 
  {
- sServiceprogId = "empincprimljobv";
+ sTaskName = "empincprimljobv";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimljobv_ser", "empincrtprim", "empinprimmoprmas1a");
  objSvcExecuter.SetSegmentContext("empincprimljobv_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1a","txtcsou","txtcsou",string.Empty);
@@ -1174,7 +1174,7 @@ if(sServiceName.ToLower() == "empincprimljobv_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1a", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }

@@ -17,7 +17,7 @@ namespace empincrtprim
  {
 string sMTD = null;
 bool bResult = true;
-string sServiceprogId = null;
+string sTaskName = null;
 try
 {
 ISessionManager objSessionMgr = (ISessionManager)HttpContext.Current.Session["SessionManager"];
@@ -25,7 +25,7 @@ IServiceExecutor objSvcExecuter = objSessionMgr.GetServiceExecutor();
 // The delete task renders no field of its own, so hsg carries no binding here.
 if(sServiceName.ToLower() == "ei_epra_srv_clws") 
  {
- sServiceprogId = "empincprimtdel1";
+ sTaskName = "empincprimtdel1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_clws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);
@@ -49,13 +49,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_clws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_edews") 
  {
- sServiceprogId = "empincprimtget3";
+ sTaskName = "empincprimtget3";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_edews", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrassgnefffrom", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboefffromdate","cilboefffromdate",string.Empty);
@@ -93,13 +93,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_edews")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_ejbws") 
  {
- sServiceprogId = "empincprimtget4";
+ sTaskName = "empincprimtget4";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ejbws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
@@ -157,13 +157,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_ejbws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_epows") 
  {
- sServiceprogId = "empincprimtget1";
+ sTaskName = "empincprimtget1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_epows", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -247,13 +247,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_epows")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_esaws") 
  {
- sServiceprogId = "empincprimtget7";
+ sTaskName = "empincprimtget7";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_esaws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrassgnefffrom", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboefffromdate","cilboefffromdate",string.Empty);
@@ -291,13 +291,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_esaws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_espws") 
  {
- sServiceprogId = "empincprimtget6";
+ sTaskName = "empincprimtget6";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_espws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrassgnefffrom", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboefffromdate","cilboefffromdate",string.Empty);
@@ -337,7 +337,7 @@ if(sServiceName.ToLower() == "ei_epra_srv_espws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -345,7 +345,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
 // controls for. State is recorded under "tskstdscreeninit".
 if(sServiceName.ToLower() == "ei_epra_srv_fews") 
  {
- sServiceprogId = "tskstdscreeninit";
+ sTaskName = "tskstdscreeninit";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_fews", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -402,7 +402,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
  }
 if(sServiceName.ToLower() == "ei_epra_srv_gjbws") 
  {
- sServiceprogId = "empincprimttejd";
+ sTaskName = "empincprimttejd";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_gjbws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hractioncd", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilboeeoclass","hcilboeeoclass",string.Empty);
@@ -468,13 +468,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_gjbws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_gpdws") 
  {
- sServiceprogId = "empincprimtgpsn";
+ sTaskName = "empincprimtgpsn";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_gpdws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -565,7 +565,7 @@ if(sServiceName.ToLower() == "ei_epra_srv_gpdws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -574,7 +574,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
 // State is recorded under "tskstdscreeninit".
 if(sServiceName.ToLower() == "ei_epra_srv_inws") 
  {
- sServiceprogId = "tskstdscreeninit";
+ sTaskName = "tskstdscreeninit";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_inws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("cbat_cbsg", "1", true, FlowAttribute.Segment_Warm, true);
  objSvcExecuter.SetServiceDataSource("hrassgntype", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboassignmenttype","cilboassignmenttype",string.Empty);
@@ -666,7 +666,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
  }
 if(sServiceName.ToLower() == "ei_epra_srv_nxws") 
  {
- sServiceprogId = "empincprimtnext";
+ sTaskName = "empincprimtnext";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_nxws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -791,13 +791,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_nxws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_prws") 
  {
- sServiceprogId = "empincprimtprev";
+ sTaskName = "empincprimtprev";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_prws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -922,13 +922,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_prws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_suws") 
  {
- sServiceprogId = "empincprimspri1";
+ sTaskName = "empincprimspri1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_suws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -1059,13 +1059,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_suws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_ueuws") 
  {
- sServiceprogId = "empincprimtlemp";
+ sTaskName = "empincprimtlemp";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ueuws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("buid", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbobusinessunit","hcilbobusinessunit",string.Empty);
@@ -1112,13 +1112,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_ueuws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_ugsws") 
  {
- sServiceprogId = "empincprimtget5";
+ sTaskName = "empincprimtget5";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_ugsws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrgradecode1", FlowAttribute.Segment_Hot,  "empinprimmoprmas1m","cilbocombograde","hcilbocombograde",string.Empty);
@@ -1147,13 +1147,13 @@ if(sServiceName.ToLower() == "ei_epra_srv_ugsws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "ei_epra_srv_uuaws") 
  {
- sServiceprogId = "empincprimtunon";
+ sTaskName = "empincprimtunon";
  objSvcExecuter.SetExecutionContext("hrmsempin", "ei_epra_srv_uuaws", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("hsg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("hrempunit", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","cilboemploymentunit","cilboemploymentunit",string.Empty);
@@ -1185,14 +1185,14 @@ if(sServiceName.ToLower() == "ei_epra_srv_uuaws")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 // The four help services have the shape of empinprimmoprmas1a's help branches.
 if(sServiceName.ToLower() == "empincprimhdept_ser") 
  {
- sServiceprogId = "empincprimhdept";
+ sTaskName = "empincprimhdept";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhdept_ser", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("empincprimhdept_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
@@ -1218,13 +1218,13 @@ if(sServiceName.ToLower() == "empincprimhdept_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "empincprimhhie1_ser") 
  {
- sServiceprogId = "empincprimhhie1";
+ sTaskName = "empincprimhhie1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhhie1_ser", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("empincprimhhie1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
@@ -1250,13 +1250,13 @@ if(sServiceName.ToLower() == "empincprimhhie1_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "empincprimhjob_ser") 
  {
- sServiceprogId = "empincprimhjob";
+ sTaskName = "empincprimhjob";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhjob_ser", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("empincprimhjob_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
@@ -1282,13 +1282,13 @@ if(sServiceName.ToLower() == "empincprimhjob_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
 if(sServiceName.ToLower() == "empincprimhpos1_ser") 
  {
- sServiceprogId = "empincprimhpos1";
+ sTaskName = "empincprimhpos1";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimhpos1_ser", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("empincprimhpos1_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
@@ -1314,7 +1314,7 @@ if(sServiceName.ToLower() == "empincprimhpos1_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
@@ -1322,7 +1322,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
 // empincprimljobv_ser does.
 if(sServiceName.ToLower() == "empincprimljove_ser") 
  {
- sServiceprogId = "empincprimljove";
+ sTaskName = "empincprimljove";
  objSvcExecuter.SetExecutionContext("hrmsempin", "empincprimljove_ser", "empincrtprim", "empinprimmoprmas1m");
  objSvcExecuter.SetSegmentContext("empincprimljove_sseg", "2", false, FlowAttribute.Segment_Hot, false);
  objSvcExecuter.SetServiceDataSource("csouinstance", FlowAttribute.Segment_Warm,  "empinprimmoprmas1m","txtcsou","txtcsou",string.Empty);
@@ -1349,7 +1349,7 @@ if(sServiceName.ToLower() == "empincprimljove_ser")
  sMTD = objSvcExecuter.GetLastOutMTD();
  if(bResult)
  {
-ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sServiceprogId, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
+ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD, sServiceName, sTaskName, m_conhdnhdnrt_stcontrol.GetControlValue("hdnhdnrt_stcontrol"));
  }
  return bResult;
  }
