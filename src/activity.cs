@@ -190,7 +190,7 @@ namespace empincrtprim
             }
         }
         /// <summary>
-        /// Method used to dispose (release) the ILBO object created using GetILBO method.
+        /// Method used to dispose (release) the ILBO object created using GetILBOEx method.
         /// </summary>
         /// <param name="sILBOCode">Code of ILBO which need to be disposed</param>
         /// <param name="lILBOIndex">Index of ILBO which need to be disposed</param>
@@ -309,9 +309,9 @@ namespace empincrtprim
         /// <summary>
         /// Method used to post errors into Session object.
         /// </summary>
-        /// <param name="sMethod"> Method in which error has occured</param>
+        /// <param name="sMethod"> Method in which error has occurred</param>
         /// <param name="sErrNumber"> Error number to be displayed along with the error message</param>
-        /// <param name="sErrMessage">Error message which con be displayed to the user</param>
+        /// <param name="sErrMessage">Error message which can be displayed to the user</param>
         private void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
         {
             // Errors are swallowed here because this runs inside the other methods' catch blocks.

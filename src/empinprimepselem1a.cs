@@ -1416,7 +1416,7 @@ namespace empincrtprim
 
 		/// <summary>
 		/// Each branch binds screen controls to the named service segments, runs the service, and
-		/// then applies the returned state. The fourth SetSegmentContext argument marks a
+		/// then applies the returned state. The third SetSegmentContext argument marks a
 		/// multi-instance segment.
 		/// </summary>
 		private bool ExecuteService(string sServiceName)

@@ -73,7 +73,7 @@ if(sServiceName.ToLower() == "ei_cpra_srv_espws")
  objSvcExecuter.SetServiceDataSource("hrsupervisorname", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilbosuprname","cilbosuprname",string.Empty);
  objSvcExecuter.SetServiceDataSource("hrtext255", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilboautpystmappvalid","cilboautpystmappvalid",string.Empty);
  objSvcExecuter.SetServiceDataSource("hrtimefmt", FlowAttribute.Segment_Hot,  "empinprimmoprmas1a","cilbotimeformat","cilbotimeformat",string.Empty);
- // This le__hdrseg block, instance "3", with the same fifteen itk_ bindings, appears unchanged in
+ // This le__hdrseg block, instance "3", with the same fourteen itk_ bindings, appears unchanged in
  // every branch. If one branch's copy is changed and the others are not, the services receive
  // different header fields.
  objSvcExecuter.SetSegmentContext("le__hdrseg", "3", false, FlowAttribute.Segment_Hot, false);

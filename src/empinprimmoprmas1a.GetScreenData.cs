@@ -40,8 +40,9 @@ namespace empincrtprim
                 // add new root element representing GUI information.
                 eleState = xmlTemp.CreateElement("ii");
                 nodeScreenInfo.AppendChild(eleState);
-                // The "ii" node is appended first and then receives its attributes here and at
-                // further down (active tab, help type, focus and scroll positions), all while it is already attached to the document.
+                // The "ii" node is appended first and then receives its attributes here and
+                // further down (active tab, help type, focus and scroll positions), all while it
+                // is already attached to the document.
                 eleState.SetAttribute("dst", "0");
 
                 // The session page status is reset to "0" on every call, before any tab check.

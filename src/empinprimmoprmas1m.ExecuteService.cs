@@ -341,8 +341,7 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
  }
  return bResult;
  }
-// Screen-fetch service: the bindings of empinprimmoprmas1a's ei_cpra_srv_fews that this screen has
-// controls for. State is recorded under "tskstdscreeninit".
+// Screen-fetch service. State is recorded under "tskstdscreeninit".
 if(sServiceName.ToLower() == "ei_epra_srv_fews") 
  {
  sTaskName = "tskstdscreeninit";
@@ -569,8 +568,8 @@ ctrlState.ProcessState("HRMSEMPIN",  "empincrtprim", "empinprimmoprmas1m", sMTD,
  }
  return bResult;
  }
-// Screen-load service: the bindings of empinprimmoprmas1a's ei_cpra_srvinitws that this screen has
-// controls for, and a list segment for each of this screen's own combos (cbat, cbmo, cbrc, cbwe).
+// Screen-load service: a list segment for each combo of the screen, and the employee code and
+// hidden org-unit id in hsg.
 // State is recorded under "tskstdscreeninit".
 if(sServiceName.ToLower() == "ei_epra_srv_inws") 
  {

@@ -140,7 +140,7 @@ namespace empincrtprim
 			// by reference.
 			ctrlState.UpdateTaskDataState("empinprimmoprmas1m", sTabName, string.Empty, "USER", ref nodeScreenInfo);
 			//<control_initializations>
-			//Screen Level Initilalization
+			//Screen Level Initialization
 			if (sTabName == string.Empty)
 			{
 			    

@@ -2151,7 +2151,7 @@ namespace empincrtprim
         /// <summary>
         /// <para>Method to fill the message object containing error or warning details as well as other useful information for the developers.</para>
        /// </summary>
-        /// <param name="sMethod">Method name in which the error occured.</param>
+        /// <param name="sMethod">Method name in which the error occurred.</param>
         /// <param name="sErrNumber">Unique Error Number which caused the error.</param>
         /// <param name="sErrMessage">Error message which should be presented to the End User.</param>
         private void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
