@@ -118,8 +118,8 @@ partial class empinprimmomaedtl:IILBO,IContext
   SetContextValue("ICT_ACTIVITYDESCRIPTION","Record Primary Assignment");
   SetContextValue("ICT_ILBOCODE","empinprimmomaedtl");
   SetContextValue("ICT_ILBODESCRIPTION","Maintain Additional Employment Details");
-  // If the session holds no "SessionManager" entry, oSessionManager is null and the next line throws a
-  // NullReferenceException, which the catch rewraps as a plain Exception.
+  // If the session holds no "SessionManager" entry, oSessionManager is null and the next line
+  // throws a NullReferenceException, which the catch rewraps as a plain Exception.
   Norvano.VW.RT.Web.Core.ISessionManager oSessionManager = (Norvano.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
   Norvano.VW.RT.Web.Core.IContext ctx = oSessionManager.GetContextObject();
   oCustomURL = new CustomURL();

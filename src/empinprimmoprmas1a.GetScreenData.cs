@@ -22,7 +22,7 @@ namespace empincrtprim
         {
             try
             {
-                // get document containing this element.
+                // Get document containing this element.
                 XmlDocument xmlTemp = nodeScreenInfo.OwnerDocument;
 
                 XmlElement eleState, eleChanged, eleChild;
@@ -37,7 +37,7 @@ namespace empincrtprim
 
                 oAuthorizedInfo = oSessionManager.GetAuthorizedInfoObject();
 
-                // add new root element representing GUI information.
+                // Add new root element representing GUI information.
                 eleState = xmlTemp.CreateElement("ii");
                 nodeScreenInfo.AppendChild(eleState);
                 // The "ii" node is appended first and then receives its attributes here and
@@ -116,7 +116,7 @@ namespace empincrtprim
                     }
                 }
 
-                // add new child to root element defining possible actions that can be taken on GUI.
+                // Add new child to root element defining possible actions that can be taken on GUI.
                 eleChanged = xmlTemp.CreateElement("dti");
                 nodeScreenInfo.AppendChild(eleChanged);
 
@@ -225,7 +225,7 @@ namespace empincrtprim
             
                 
 
-                // insert data in the appropriate places.
+                // Insert data in the appropriate places.
                 XmlElement commonState = xmlTemp.CreateElement("ci");
                 nodeScreenInfo.AppendChild(commonState);
 
